@@ -1,0 +1,60 @@
+using System;
+using System.Runtime.CompilerServices;
+using java.io;
+using javax.xml.bind.annotation;
+using IKVM.Attributes;
+using IKVM.Runtime;
+namespace be.belvilio.draratro.dics.core.v2.refdata {
+    /// <summary>
+    /// Key record for an anti-doping class. XmlSeeAlso registers the protocol subtype with JAXB.
+    /// </summary>
+    [Serializable]
+    [XmlAccessorType(value = XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "WadaKeyType")]
+    [XmlSeeAlso(new System.Type[] {
+        typeof(global::be.belvilio.draratro.dics.protocol.v2.WadaType)
+    })]
+    [Implements(new string[] { "java.io.Serializable" })]
+    public class WadaKeyType : System.Object, Serializable.__Interface, System.Runtime.Serialization.ISerializable {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(44)]
+        public WadaKeyType() {
+        }
+        
+        public virtual global::System.String getCode() {
+            return code;
+        }
+        
+        // The value is stored unchecked. Code is required, so it must be set before marshalling.
+        public virtual void setCode(global::System.String value) {
+            code = value;
+        }
+        
+        // Gives a java.io.Serializable view of this object for Java APIs.
+        [HideFromJava]
+        public static implicit operator Serializable(WadaKeyType j) {
+            Serializable serializable;
+            serializable = Serializable.Cast(j);
+            return serializable;
+        }
+        
+        [HideFromJava]
+        [System.Security.SecurityCritical]
+        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo j, System.Runtime.Serialization.StreamingContext k) {
+            ikvm.@internal.Serialization.writeObject(this, j);
+        }
+        
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1) {
+            GetObjectData(p0, p1);
+        }
+        
+        [HideFromJava]
+        protected WadaKeyType(System.Runtime.Serialization.SerializationInfo j, System.Runtime.Serialization.StreamingContext k) {
+            ikvm.@internal.Serialization.readObject(this, j);
+        }
+        
+        [XmlAttribute(name = "Code", required = true)]
+        protected internal global::System.String code;
+        private const long serialVersionUID = 1L;
+    }
+}

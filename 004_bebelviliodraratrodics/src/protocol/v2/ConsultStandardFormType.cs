@@ -1,0 +1,176 @@
+#pragma warning disable 1591
+
+namespace be.belvilio.draratro.dics.protocol.v2
+{
+    using java.lang;
+    using System.Security;
+    using System.Runtime.Serialization;
+    using javax.xml.bind.annotation;
+    using ikvm.@internal;
+
+    /// <summary>
+    /// <p>Java class for ConsultStandardFormType complex type.
+    /// 
+    /// <p>The following schema fragment specifies the expected content contained within this class.
+    /// 
+    /// <pre>
+    /// &lt;complexType name="ConsultStandardFormType"&gt;
+    ///   &lt;complexContent&gt;
+    ///     &lt;restriction base="{http://www.w3.org/2001/XMLSchema}anyType"&gt;
+    ///       &lt;sequence&gt;
+    ///         &lt;element name="Name" type="{urn:be:belvilio:draratro:dics:protocol:v2}ConsultTextType"/&gt;
+    ///         &lt;element name="Definition" type="{urn:be:belvilio:draratro:dics:protocol:v2}ConsultTextType"/&gt;
+    ///         &lt;element name="URL" type="{http://www.w3.org/2001/XMLSchema}anyURI" minOccurs="0"/&gt;
+    ///       &lt;/sequence&gt;
+    ///       &lt;attribute name="Standard" use="required" type="{http://www.w3.org/2001/XMLSchema}string" /&gt;
+    ///       &lt;attribute name="Code" use="required" type="{http://www.w3.org/2001/XMLSchema}string" /&gt;
+    ///     &lt;/restriction&gt;
+    ///   &lt;/complexContent&gt;
+    /// &lt;/complexType&gt;
+    /// </pre>
+    /// </summary>
+    [System.Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "ConsultStandardFormType", propOrder = new string[] { "name", "definition", "url" })]
+    [XmlSeeAlso(new System.Type[] { typeof(ConsultStandardFormAndPhFrmAndVtlFrmType) })]
+    public class ConsultStandardFormType : Object, java.io.Serializable.__Interface, ISerializable
+    {
+        // Name and Definition are required by the schema but not flagged required here, so a null
+        // value is simply left out when marshalling.
+        [XmlElement(name = "Name")]
+        protected internal ConsultTextType name;
+        [XmlElement(name = "Definition")]
+        protected internal ConsultTextType definition;
+        // URL is optional and held as a plain string; its anyURI syntax is not checked by this
+        // class.
+        [XmlElement(name = "URL")]
+        protected internal string url;
+        // Standard and Code together identify the form in the reference standard and are both
+        // required attributes.
+        [XmlAttribute(name = "Standard", required = true)]
+        protected internal string standard;
+        [XmlAttribute(name = "Code", required = true)]
+        protected internal string code;
+
+        // Required by JAXB for unmarshalling.
+        public ConsultStandardFormType()
+        {
+        }
+
+        /// <summary>
+        /// Gets the value of the name property.
+        /// </summary>
+        /// <returns> possible object is <see cref="ConsultTextType"/> </returns>
+        public virtual ConsultTextType getName()
+        {
+            // Returns null when the element was absent from the message.
+            return name;
+        }
+
+        /// <summary>
+        /// Sets the value of the name property.
+        /// </summary>
+        /// <param name="value"> allowed object is <see cref="ConsultTextType"/> </param>
+        public virtual void setName(ConsultTextType value)
+        {
+            this.name = value;
+        }
+
+        /// <summary>
+        /// Gets the value of the definition property.
+        /// </summary>
+        /// <returns> possible object is <see cref="ConsultTextType"/> </returns>
+        public virtual ConsultTextType getDefinition()
+        {
+            return definition;
+        }
+
+        /// <summary>
+        /// Sets the value of the definition property.
+        /// </summary>
+        /// <param name="value"> allowed object is <see cref="ConsultTextType"/> </param>
+        public virtual void setDefinition(ConsultTextType value)
+        {
+            this.definition = value;
+        }
+
+        /// <summary>
+        /// Gets the value of the url property.
+        /// </summary>
+        /// <returns> possible object is <see cref="string"/> </returns>
+        public virtual string getURL()
+        {
+            return url;
+        }
+
+        /// <summary>
+        /// Sets the value of the url property.
+        /// </summary>
+        /// <param name="value"> allowed object is <see cref="string"/> </param>
+        public virtual void setURL(string value)
+        {
+            this.url = value;
+        }
+
+        /// <summary>
+        /// Gets the value of the standard property.
+        /// </summary>
+        /// <returns> possible object is <see cref="string"/> </returns>
+        public virtual string getStandard()
+        {
+            return standard;
+        }
+
+        /// <summary>
+        /// Sets the value of the standard property.
+        /// </summary>
+        /// <param name="value"> allowed object is <see cref="string"/> </param>
+        public virtual void setStandard(string value)
+        {
+            this.standard = value;
+        }
+
+        /// <summary>
+        /// Gets the value of the code property.
+        /// </summary>
+        /// <returns> possible object is <see cref="string"/> </returns>
+        public virtual string getCode()
+        {
+            return code;
+        }
+
+        /// <summary>
+        /// Sets the value of the code property.
+        /// </summary>
+        /// <param name="value"> allowed object is <see cref="string"/> </param>
+        public virtual void setCode(string value)
+        {
+            this.code = value;
+        }
+
+        // Delegates to the IKVM serialization helper so the fields are written the same way Java
+        // serialization would write them.
+        [SecurityCritical]
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            Serialization.writeObject(this, info);
+        }
+
+        // The explicit interface implementation forwards to the virtual method, so subclasses
+        // override one place only.
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            this.GetObjectData(info, context);
+        }
+
+        // Used by .NET deserialization; subclasses chain to it so the whole field set is read back
+        // in one step.
+        protected ConsultStandardFormType(SerializationInfo info, StreamingContext context)
+        {
+            Serialization.readObject(this, info);
+        }
+
+        // Kept at 1 to stay compatible with already serialized instances.
+        private const long serialVersionUID = 1L;
+    }
+}

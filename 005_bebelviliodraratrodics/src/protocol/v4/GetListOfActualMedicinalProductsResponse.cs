@@ -1,0 +1,54 @@
+namespace be.belvilio.draratro.dics.protocol.v4
+{
+    /// <summary>
+    /// Reply to the product list request; product entries follow the inherited fields.
+    /// </summary>
+    [global::IKVM.Attributes.Implements(new string[] {"java.io.Serializable"})]
+    [javax.xml.bind.annotation.XmlType(name="GetListOfActualMedicinalProductsResponseType", propOrder=new string[] {"amps"})]
+    [javax.xml.bind.annotation.XmlRootElement(name="GetListOfActualMedicinalProductsResponse")]
+    [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    [System.Serializable()]
+    public class GetListOfActualMedicinalProductsResponse : be.belvilio.draratro.dics.protocol.v4.ListConsultationResponseType, java.io.Serializable.__Interface
+    {
+        private const long serialVersionUID = 1L;
+
+        // Each product is written as a repeated Amp element.
+        [javax.xml.bind.annotation.XmlElement(name="Amp")]
+        [global::IKVM.Attributes.SignatureAttribute("Ljava/util/List<Lbe/belvilio/draratro/dics/protocol/v4/AmpListType;>;")]
+        protected internal global::java.util.List amps;
+
+        [global::IKVM.Attributes.LineNumberTableAttribute(47)]
+        public GetListOfActualMedicinalProductsResponse() : base()
+        {
+        }
+
+        // Lazily creates the list so it is never null; there is no setter, so add to the returned
+        // list.
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 123, 162, 108, 140})]
+        [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lbe/belvilio/draratro/dics/protocol/v4/AmpListType;>;")]
+        public virtual global::java.util.List getAmps()
+        {
+            if (amps == null)
+            {
+                amps = new global::java.util.ArrayList();
+            }
+
+            return amps;
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(GetListOfActualMedicinalProductsResponse g)
+        {
+            global::java.io.Serializable result;
+            result.__n419d09ce27d40ccf8a2fb2a7 = (object)g;
+            return result;
+        }
+
+        // Fields are restored by the base class chain.
+        [global::IKVM.Attributes.HideFromJava]
+        protected GetListOfActualMedicinalProductsResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        : base(info, context)
+        {
+        }
+    }
+}
