@@ -1,0 +1,27 @@
+namespace be.belvilio.draratro.certra.protocol.v1
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class GetCertificateResponse : global::be.belvilio.draratro.certra.protocol.v1.RaResponseType, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		public GetCertificateResponse()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(GetCertificateResponse v)
+		{
+			return global::java.io.Serializable.Cast(v);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected GetCertificateResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,46 @@
+// Stand-in for the Java class library (java.lang.Class) over System.Type.
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+
+namespace java.lang
+{
+	public sealed class Class : Object
+	{
+		private static readonly ConcurrentDictionary<Type, Class> classes = new ConcurrentDictionary<Type, Class>();
+
+		private Class(Type type) { Type = type; }
+
+		/// <summary>The .NET type this class stands for.</summary>
+		public Type Type { get; }
+
+		public static Class of(Type type) => type == null ? null : classes.GetOrAdd(type, t => new Class(t));
+
+		public static implicit operator Class(Type type) => of(type);
+
+		/// <summary>The Java name: the full .NET name with nested classes joined by '$'.</summary>
+		public string getName() => Type == typeof(string) ? "java.lang.String" : Type.FullName.Replace('+', '$');
+
+		public string getSimpleName() => Type.Name;
+
+		public bool isInstance(object o) => o != null && Type.IsInstanceOfType(o);
+
+		public bool isAssignableFrom(Class other) => Type.IsAssignableFrom(other.Type);
+
+		public object cast(object o) => o == null || isInstance(o) ? o : throw new ClassCastException("Cannot cast " + o.GetType().FullName + " to " + getName());
+
+		public object newInstance() => Activator.CreateInstance(Type, true);
+
+		/// <summary>Finds a class by its Java name among the loaded assemblies.</summary>
+		public static Class forName(string name)
+		{
+			string dotnetName = name.Replace('$', '+');
+			Type type = AppDomain.CurrentDomain.GetAssemblies()
+				.Select(a => a.GetType(dotnetName, false))
+				.FirstOrDefault(t => t != null);
+			return type == null ? throw new ClassNotFoundException(name) : of(type);
+		}
+
+		public override string toString() => (Type.IsInterface ? "interface " : "class ") + getName();
+	}
+}

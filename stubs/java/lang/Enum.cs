@@ -1,0 +1,43 @@
+// Stand-in for the Java class library (java.lang.Enum): the base of converted Java enums, which
+// pass their constant name and ordinal to it and list their constants in a static values().
+using System.Reflection;
+
+namespace java.lang
+{
+	[System.Serializable]
+	public abstract class Enum : Object
+	{
+		private readonly string enumName;
+		private readonly int enumOrdinal;
+
+		protected Enum(string name, int ordinal)
+		{
+			enumName = name;
+			enumOrdinal = ordinal;
+		}
+
+		public string name() => enumName;
+
+		public int ordinal() => enumOrdinal;
+
+		public override string toString() => enumName;
+
+		/// <summary>The constant of the enum class whose name() is name.</summary>
+		public static Enum valueOf(Class enumClass, string name)
+		{
+			if (name == null)
+			{
+				throw new NullPointerException("Name is null");
+			}
+			MethodInfo values = enumClass.Type.GetMethod("values", BindingFlags.Public | BindingFlags.Static, System.Type.EmptyTypes);
+			foreach (Enum e in (System.Array)values.Invoke(null, null))
+			{
+				if (e.enumName == name)
+				{
+					return e;
+				}
+			}
+			throw new IllegalArgumentException("No enum constant " + enumClass.getName() + "." + name);
+		}
+	}
+}
