@@ -1,0 +1,92 @@
+using System.IO;
+using System.Runtime.Serialization;
+using be.belvilio.draratro.certra.protocol.v1;
+using be.draratro.technicalconnector.adapter;
+using javax.xml.bind;
+using Xunit;
+using CarenetFactory = be.bratavan.mycarenet._1_0.carenet.types.ObjectFactory;
+using DateTime = org.joda.time.DateTime;
+using DateTimeZone = org.joda.time.DateTimeZone;
+
+namespace Security.Tests
+{
+    public class FoundationTests
+    {
+        [Fact]
+        public void CertraMessagesAreBuiltThroughTheObjectFactory()
+        {
+            ObjectFactory factory = new ObjectFactory();
+            JAXBElement request = factory.createOrganizationTypeRequest("NIHII");
+            Assert.Equal("urn:be:belvilio:draratro:certra:protocol:v1", request.getName().getNamespaceURI());
+            Assert.Equal("OrganizationTypeRequest", request.getName().getLocalPart());
+            Assert.Equal("NIHII", request.getValue());
+
+            RevokeResponse response = factory.createRevokeResponse();
+            response.getErrors().add(factory.createErrorType());
+            Assert.Same(response.getErrors(), response.getErrors());
+            Assert.Equal(1, response.getErrors().size());
+            Assert.IsType<ErrorType>(response.getErrors().get(0));
+        }
+
+        [Fact]
+        public void CarenetElementsCarryTheirQNameAndValue()
+        {
+            CarenetFactory factory = new CarenetFactory();
+            DateTime date = new DateTime(2024, 3, 1, 0, 0, DateTimeZone.UTC);
+            JAXBElement transferDate = factory.createTransferDate(date);
+            Assert.Equal("{urn:be:bratavan:mycarenet:1.0:carenet:types}TransferDate", transferDate.getName().toString());
+            Assert.Same(date, transferDate.getValue());
+            Assert.Equal(typeof(DateTime), transferDate.getDeclaredType().Type);
+            Assert.True(transferDate.isGlobalScope());
+
+            JAXBElement contract = factory.createMedicalContract(factory.createPeriodType());
+            Assert.Equal("MedicalContract", contract.getName().getLocalPart());
+            Assert.IsType<be.bratavan.mycarenet._1_0.carenet.types.PeriodType>(contract.getValue());
+        }
+
+        [Fact]
+        public void BeanRoundTripsThroughDotNetSerialization()
+        {
+            SearchCriteriumType bean = new ObjectFactory().createSearchCriteriumType();
+            bean.setType("NIHII");
+            bean.setValue("12345678");
+            bean.setApplicationID("app");
+            DataContractSerializer serializer = new DataContractSerializer(typeof(SearchCriteriumType));
+            MemoryStream stream = new MemoryStream();
+            serializer.WriteObject(stream, bean);
+            stream.Position = 0;
+            SearchCriteriumType copy = (SearchCriteriumType)serializer.ReadObject(stream);
+            Assert.NotSame(bean, copy);
+            Assert.Equal("NIHII", copy.getType());
+            Assert.Equal("12345678", copy.getValue());
+            Assert.Equal("app", copy.getApplicationID());
+        }
+
+        [Fact]
+        public void DateAdaptersConvertBothWays()
+        {
+            XmlDateAdapter date = new XmlDateAdapter();
+            DateTime day = date.unmarshal("2024-03-01+01:00");
+            Assert.Equal(new DateTime(2024, 3, 1, 0, 0, DateTimeZone.forOffsetMillis(3600000)), day);
+            Assert.Equal("2024-03-01+01:00", date.marshal(day));
+            Assert.Equal("2024-03-01Z", date.marshal(date.unmarshal("2024-03-01Z")));
+            Assert.Equal(2024, date.unmarshal("2024-03-01").getYear());
+            Assert.Null(date.unmarshal((string)null));
+
+            Assert.Equal("2024-03-01", new XmlDateNoTzAdapter().marshal(day));
+
+            XmlDateTimeAdapter dateTime = new XmlDateTimeAdapter();
+            DateTime instant = dateTime.unmarshal("2024-03-01T10:15:30.5-05:00");
+            Assert.Equal(new DateTime(2024, 3, 1, 15, 15, 30, 500, DateTimeZone.UTC).getMillis(), instant.getMillis());
+            Assert.Equal("2024-03-01T10:15:30.500-05:00", dateTime.marshal(instant));
+            Assert.Equal("2024-03-01T10:15:30.000Z", dateTime.marshal((object)dateTime.unmarshal((object)"2024-03-01T10:15:30Z")));
+        }
+
+        [Fact]
+        public void DateAdaptersRefuseTextThatIsNoDate()
+        {
+            Assert.Throws<java.lang.IllegalArgumentException>(() => new XmlDateAdapter().unmarshal("01/03/2024"));
+            Assert.Throws<java.lang.IllegalArgumentException>(() => new XmlDateTimeAdapter().unmarshal("2024-03-01"));
+        }
+    }
+}
