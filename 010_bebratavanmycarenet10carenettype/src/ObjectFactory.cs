@@ -417,14 +417,14 @@ namespace be.bratavan.mycarenet._1_0.carenet.types {
 		/// and its value class is InsurabilityContactTypeType.
 		/// </summary>
 		[LineNumberTable(409)]
-		[global::IKVM.Attributes.Signature("(Lbe/bratavan/mycarenet/_1_0/carenet/types/InsurabilityContactTypeType;)Ljavax/xml/" +
-			"bind/JAXBElement<Lbe/bratavan/mycarenet/_1_0/carenet/types/InsurabilityContactTypeTy" +
+		[global::IKVM.Attributes.Signature("(Lbe/belvilio/draratro/genericinsurability/core/v1/InsurabilityContactTypeType;)Ljavax/xml/" +
+			"bind/JAXBElement<Lbe/belvilio/draratro/genericinsurability/core/v1/InsurabilityContactTypeTy" +
 			"pe;>;")]
 		[XmlElementDecl(@namespace="urn:be:bratavan:mycarenet:1.0:carenet:types", name="InsurabilityContactType")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::javax.xml.bind.JAXBElement createInsurabilityContactType(global::be.bratavan.mycarenet._1_0.carenet.types.InsurabilityContactTypeType value) {
+		public virtual global::javax.xml.bind.JAXBElement createInsurabilityContactType(global::be.belvilio.draratro.genericinsurability.core.v1.InsurabilityContactTypeType value) {
 			
-			return new global::javax.xml.bind.JAXBElement(global::be.bratavan.mycarenet._1_0.carenet.types.ObjectFactory._InsurabilityContactType_QNAME, typeof(global::be.bratavan.mycarenet._1_0.carenet.types.InsurabilityContactTypeType), null, (object) value);
+			return new global::javax.xml.bind.JAXBElement(global::be.bratavan.mycarenet._1_0.carenet.types.ObjectFactory._InsurabilityContactType_QNAME, typeof(global::be.belvilio.draratro.genericinsurability.core.v1.InsurabilityContactTypeType), null, (object) value);
 		}
 		
 		[LineNumberTable(418)]

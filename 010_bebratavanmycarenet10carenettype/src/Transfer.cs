@@ -4,7 +4,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name = "Transfer")]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-	public class Transfer : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class Transfer : global::be.belvilio.draratro.genericinsurability.core.v1.TransferType, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 
@@ -19,21 +19,9 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
-		{
-			global::ikvm.@internal.Serialization.writeObject(this, info);
-		}
-
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
-		{
-			GetObjectData(info, context);
-		}
-
-		[global::IKVM.Attributes.HideFromJava]
 		protected Transfer(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

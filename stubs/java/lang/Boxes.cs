@@ -2,7 +2,7 @@
 // Boolean): reference types holding one value, compared by value.
 namespace java.lang
 {
-	[System.Serializable]
+	[global::System.Serializable]
 	public sealed class Integer : Object
 	{
 		private readonly int value;
@@ -13,7 +13,7 @@ namespace java.lang
 
 		public static Integer valueOf(string s) => new Integer(parseInt(s));
 
-		public static int parseInt(string s) => int.TryParse(s, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out int i) ? i : throw new NumberFormatException("For input string: \"" + s + "\"");
+		public static int parseInt(string s) => int.TryParse(s, global::System.Globalization.NumberStyles.AllowLeadingSign, global::System.Globalization.CultureInfo.InvariantCulture, out int i) ? i : throw new NumberFormatException("For input string: \"" + s + "\"");
 
 		public int intValue() => value;
 
@@ -21,10 +21,10 @@ namespace java.lang
 
 		public override int hashCode() => value;
 
-		public override string toString() => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		public override string toString() => value.ToString(global::System.Globalization.CultureInfo.InvariantCulture);
 	}
 
-	[System.Serializable]
+	[global::System.Serializable]
 	public sealed class Long : Object
 	{
 		private readonly long value;
@@ -39,10 +39,10 @@ namespace java.lang
 
 		public override int hashCode() => (int)(value ^ (value >> 32));
 
-		public override string toString() => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		public override string toString() => value.ToString(global::System.Globalization.CultureInfo.InvariantCulture);
 	}
 
-	[System.Serializable]
+	[global::System.Serializable]
 	public sealed class Boolean : Object
 	{
 		public static readonly Boolean TRUE = new Boolean(true);
@@ -56,7 +56,7 @@ namespace java.lang
 
 		public static Boolean valueOf(string s) => valueOf(parseBoolean(s));
 
-		public static bool parseBoolean(string s) => "true".Equals(s, System.StringComparison.OrdinalIgnoreCase);
+		public static bool parseBoolean(string s) => "true".Equals(s, global::System.StringComparison.OrdinalIgnoreCase);
 
 		public bool booleanValue() => value;
 

@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace java.lang
 {
-	[System.Serializable]
+	[global::System.Serializable]
 	public abstract class Enum : Object
 	{
 		private readonly string enumName;
@@ -29,8 +29,8 @@ namespace java.lang
 			{
 				throw new NullPointerException("Name is null");
 			}
-			MethodInfo values = enumClass.Type.GetMethod("values", BindingFlags.Public | BindingFlags.Static, System.Type.EmptyTypes);
-			foreach (Enum e in (System.Array)values.Invoke(null, null))
+			MethodInfo values = enumClass.Type.GetMethod("values", BindingFlags.Public | BindingFlags.Static, global::System.Type.EmptyTypes);
+			foreach (Enum e in (global::System.Array)values.Invoke(null, null))
 			{
 				if (e.enumName == name)
 				{

@@ -2,13 +2,14 @@
 // the static instancehelper_* forms that IKVM emits for calls on a System.Object.
 namespace java.lang
 {
+	[global::System.Serializable]
 	public class Object
 	{
 		public virtual Class getClass() => Class.of(GetType());
 
 		public virtual bool equals(object o) => ReferenceEquals(this, o);
 
-		public virtual int hashCode() => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
+		public virtual int hashCode() => global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
 
 		public virtual string toString() => getClass().getName() + "@" + hashCode().ToString("x");
 

@@ -4,11 +4,11 @@ using System.Text;
 
 namespace java.lang
 {
-	public static class String
+	public sealed class String
 	{
 		public static bool instancehelper_equals(string s, object o) => s.Equals(o);
 
-		public static bool instancehelper_equalsIgnoreCase(string s, string o) => o != null && string.Equals(s, o, System.StringComparison.OrdinalIgnoreCase);
+		public static bool instancehelper_equalsIgnoreCase(string s, string o) => o != null && string.Equals(s, o, global::System.StringComparison.OrdinalIgnoreCase);
 
 		public static int instancehelper_length(string s) => s.Length;
 
@@ -16,13 +16,13 @@ namespace java.lang
 
 		public static string instancehelper_substring(string s, int begin, int end) => s.Substring(begin, end - begin);
 
-		public static int instancehelper_indexOf(string s, string str) => s.IndexOf(str, System.StringComparison.Ordinal);
+		public static int instancehelper_indexOf(string s, string str) => s.IndexOf(str, global::System.StringComparison.Ordinal);
 
-		public static int instancehelper_lastIndexOf(string s, string str) => s.LastIndexOf(str, System.StringComparison.Ordinal);
+		public static int instancehelper_lastIndexOf(string s, string str) => s.LastIndexOf(str, global::System.StringComparison.Ordinal);
 
-		public static bool instancehelper_startsWith(string s, string prefix) => s.StartsWith(prefix, System.StringComparison.Ordinal);
+		public static bool instancehelper_startsWith(string s, string prefix) => s.StartsWith(prefix, global::System.StringComparison.Ordinal);
 
-		public static bool instancehelper_contains(string s, object str) => s.Contains(str.ToString(), System.StringComparison.Ordinal);
+		public static bool instancehelper_contains(string s, object str) => s.Contains(str.ToString(), global::System.StringComparison.Ordinal);
 
 		public static string instancehelper_toUpperCase(string s) => s.ToUpperInvariant();
 

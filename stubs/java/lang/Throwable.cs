@@ -2,44 +2,47 @@
 // exceptions the converted code throws or catches), on System.Exception.
 namespace java.lang
 {
-	public class Throwable : System.Exception
+	public class Throwable : global::System.Exception
 	{
+		// Java's message, which may be null where .NET's Message never is.
+		private readonly string message;
+
 		public Throwable() { }
 
-		public Throwable(string message) : base(message) { }
+		public Throwable(string message) : base(message) { this.message = message; }
 
-		public Throwable(string message, System.Exception cause) : base(message, cause) { }
+		public Throwable(string message, global::System.Exception cause) : base(message, cause) { this.message = message; }
 
-		public Throwable(System.Exception cause) : base(cause?.ToString(), cause) { }
+		public Throwable(global::System.Exception cause) : base(cause?.ToString(), cause) { message = cause?.ToString(); }
 
-		public virtual string getMessage() => Message;
+		public virtual string getMessage() => message;
 
-		public virtual System.Exception getCause() => InnerException;
+		public virtual global::System.Exception getCause() => InnerException;
 
-		public static string instancehelper_getMessage(System.Exception e) => e.Message;
+		public static string instancehelper_getMessage(global::System.Exception e) => e is Throwable t ? t.getMessage() : e.Message;
 	}
 
 	public class Exception : Throwable
 	{
 		public Exception() { }
 		public Exception(string message) : base(message) { }
-		public Exception(string message, System.Exception cause) : base(message, cause) { }
-		public Exception(System.Exception cause) : base(cause) { }
+		public Exception(string message, global::System.Exception cause) : base(message, cause) { }
+		public Exception(global::System.Exception cause) : base(cause) { }
 	}
 
 	public class RuntimeException : Exception
 	{
 		public RuntimeException() { }
 		public RuntimeException(string message) : base(message) { }
-		public RuntimeException(string message, System.Exception cause) : base(message, cause) { }
-		public RuntimeException(System.Exception cause) : base(cause) { }
+		public RuntimeException(string message, global::System.Exception cause) : base(message, cause) { }
+		public RuntimeException(global::System.Exception cause) : base(cause) { }
 	}
 
 	public class IllegalArgumentException : RuntimeException
 	{
 		public IllegalArgumentException() { }
 		public IllegalArgumentException(string message) : base(message) { }
-		public IllegalArgumentException(string message, System.Exception cause) : base(message, cause) { }
+		public IllegalArgumentException(string message, global::System.Exception cause) : base(message, cause) { }
 	}
 
 	public class NumberFormatException : IllegalArgumentException
@@ -51,7 +54,7 @@ namespace java.lang
 	{
 		public IllegalStateException() { }
 		public IllegalStateException(string message) : base(message) { }
-		public IllegalStateException(string message, System.Exception cause) : base(message, cause) { }
+		public IllegalStateException(string message, global::System.Exception cause) : base(message, cause) { }
 	}
 
 	public class NullPointerException : RuntimeException
@@ -79,5 +82,12 @@ namespace java.lang
 	public class ClassNotFoundException : Exception
 	{
 		public ClassNotFoundException(string message) : base(message) { }
+	}
+
+	public class Error : Throwable
+	{
+		public Error() { }
+		public Error(string message) : base(message) { }
+		public Error(string message, global::System.Exception cause) : base(message, cause) { }
 	}
 }

@@ -30,6 +30,8 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1 {
 		// JAXB needs a public no-argument constructor to create instances while unmarshalling.
 		[IKVM.Attributes.LineNumberTable((ushort)52)]
 		public AbstractOptionalLegalCohabitationType() {}
+		[IKVM.Attributes.HideFromJava]
+		protected AbstractOptionalLegalCohabitationType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 
 		// propOrder fixes Partner, Registration, InceptionDate as the element order on output;
 		// every element is optional and comes back null when absent.

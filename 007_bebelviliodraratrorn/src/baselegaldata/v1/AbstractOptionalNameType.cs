@@ -29,6 +29,8 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1 {
 		protected internal global::org.joda.time.DateTime? inceptionDate;
 		[IKVM.Attributes.LineNumberTable((ushort)55)]
 		public AbstractOptionalNameType() {}
+		[IKVM.Attributes.HideFromJava]
+		protected AbstractOptionalNameType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 
 		[IKVM.Attributes.LineNumberTable((ushort)78)]
 		public virtual string? getLastName() {

@@ -33,6 +33,8 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1 {
 		protected internal global::org.joda.time.DateTime? inceptionDate;
 		[IKVM.Attributes.LineNumberTable((ushort)55)]
 		public AbstractOptionalSubregisterType() {}
+		[IKVM.Attributes.HideFromJava]
+		protected AbstractOptionalSubregisterType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 
 		[IKVM.Attributes.LineNumberTable((ushort)79)]
 		public virtual global::java.lang.Integer? getSubregisterCode() {

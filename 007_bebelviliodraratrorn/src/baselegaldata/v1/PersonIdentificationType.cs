@@ -275,7 +275,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 			// passed where Java code expects java.io.Serializable.
 			PersonIdentificationType personIdentificationType = i;
 			global::java.io.Serializable result;
-			result._003Dn419d09ce27d40ccf8a2fb2a7 = personIdentificationType;
+			result.__n419d09ce27d40ccf8a2fb2a7 = personIdentificationType;
 			return result;
 		}
 

@@ -171,7 +171,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 			PlainAddressOptionalInceptionDateType plainAddressOptionalInceptionDateType = i;
 			global::java.io.Serializable result;
-			result._003Dn419d09ce27d40ccf8a2fb2a7 = plainAddressOptionalInceptionDateType;
+			result.__n419d09ce27d40ccf8a2fb2a7 = plainAddressOptionalInceptionDateType;
 			return result;
 		}
 

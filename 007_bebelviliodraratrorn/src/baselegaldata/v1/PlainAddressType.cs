@@ -32,7 +32,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 			PlainAddressType plainAddressType = i;
 			global::java.io.Serializable result;
-			result._003Dn419d09ce27d40ccf8a2fb2a7 = plainAddressType;
+			result.__n419d09ce27d40ccf8a2fb2a7 = plainAddressType;
 			return result;
 		}
 

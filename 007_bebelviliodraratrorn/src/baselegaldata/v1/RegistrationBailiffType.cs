@@ -92,7 +92,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 			RegistrationBailiffType registrationBailiffType = i;
 			global::java.io.Serializable result;
-			result._003Dn419d09ce27d40ccf8a2fb2a7 = registrationBailiffType;
+			result.__n419d09ce27d40ccf8a2fb2a7 = registrationBailiffType;
 			return result;
 		}
 

@@ -17,7 +17,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
         {
         }
 
-        protected GetHistoryRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        protected GetHistoryRequest(SerializationInfo info, StreamingContext context)
         {
         }
     }

@@ -1,19 +1,19 @@
-namespace be.bratavan.mycarenet._1_0.carenet.types
+namespace be.belvilio.draratro.genericinsurability.core.v1
 {
 	[global::System.Serializable]
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
-	[global::javax.xml.bind.annotation.XmlType(name = "InsurabilityContactTypeType")]
+	[global::javax.xml.bind.annotation.XmlType(name = "MessageNameType")]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-	public class InsurabilityContactTypeType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class MessageNameType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
 
-		public InsurabilityContactTypeType()
+		public MessageNameType()
 		{
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(InsurabilityContactTypeType v)
+		public static implicit operator global::java.io.Serializable(MessageNameType v)
 		{
 			return global::java.io.Serializable.Cast(v);
 		}
@@ -31,7 +31,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected InsurabilityContactTypeType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		protected MessageNameType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			global::ikvm.@internal.Serialization.readObject(this, info);
 		}

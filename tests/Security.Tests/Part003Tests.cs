@@ -1,0 +1,104 @@
+using be.belvilio.draratro.ehbox.consultation.protocol.v3;
+using javax.xml.bind;
+using Xunit;
+using Pub = be.belvilio.draratro.ehbox.publication.protocol.v3;
+
+namespace Security.Tests
+{
+	public class Part003Tests
+	{
+		private const string Ns = "urn:be:belvilio:draratro:ehbox:consultation:protocol:v3";
+
+		// J3: send a message, then build the consultation requests and read their responses.
+		[Fact]
+		public void SendsAndConsultsMessages()
+		{
+			var pf = new Pub.ObjectFactory();
+			var send = pf.createSendMessageRequest();
+			var dest = pf.createDestinationContextType();
+			dest.setQuality("DOCTOR");
+			send.getDestinationContexts().add(dest);
+			var content = pf.createPublicationContentType();
+			var doc = pf.createPublicationDocumentType();
+			doc.setTitle("Lab result");
+			content.setDocument(doc);
+			content.getAnnices().add(pf.createPublicationAnnexType());
+			var ctx = pf.createContentContextType();
+			ctx.setContent(content);
+			send.setContentContext(ctx);
+			Assert.Same(dest, send.getDestinationContexts().get(0));
+			Assert.Equal("Lab result", send.getContentContext().getContent().getDocument().getTitle());
+			Assert.Equal(1, send.getContentContext().getContent().getAnnices().size());
+
+			var cf = new ObjectFactory();
+			var list = cf.createGetMessagesListRequest();
+			list.setSource("INBOX");
+			var msg = cf.createMessageRequestType();
+			msg.setMessageId("m1");
+			JAXBElement history = cf.createGetHistoryRequest(msg);
+			Assert.Equal(Ns, history.getName().getNamespaceURI());
+			Assert.Equal("GetHistoryRequest", history.getName().getLocalPart());
+			Assert.Same(msg, history.getValue());
+			Assert.True(history.isGlobalScope());
+			cf.createGetOoOListRequest().setBoxId(new be.belvilio.draratro.ehbox.core.v3.BoxIdType());
+			cf.createInsertOoORequest().getSubstitutes().add(cf.createSubstituteType());
+			var move = cf.createMoveMessageRequest();
+			move.setDestination("BININBOX");
+			move.getMessageIds().add("m1");
+			cf.createGetMessageAcknowledgmentsStatusRequest().setMessageId("m1");
+
+			var listed = cf.createGetMessageListResponseType();
+			var m = cf.createMessage();
+			m.setMessageId("m1");
+			listed.getMessages().add(m);
+			JAXBElement all = cf.createGetAllEhboxesMessagesListResponse(listed);
+			Assert.Equal("m1", ((Message)((GetMessageListResponseType)all.getValue()).getMessages().get(0)).getMessageId());
+			var ack = cf.createGetMessageAcknowledgmentsStatusResponse();
+			ack.setAcknowledgmentsStatus(cf.createAcknowledgmentsStatus());
+			Assert.NotNull(ack.getAcknowledgmentsStatus());
+		}
+
+		// Both list responses share one type: only the element name tells one box from all boxes.
+		[Fact]
+		public void ListWrappersDifferByElementNameOnly()
+		{
+			var cf = new ObjectFactory();
+			var v = cf.createGetMessageListResponseType();
+			JAXBElement one = cf.createGetMessagesListResponse(v), all = cf.createGetAllEhboxesMessagesListResponse(v);
+			Assert.Equal("GetMessagesListResponse", one.getName().getLocalPart());
+			Assert.Equal("GetAllEhboxesMessagesListResponse", all.getName().getLocalPart());
+			Assert.Equal(one.getDeclaredType(), all.getDeclaredType());
+			Assert.Equal(Ns, all.getName().getNamespaceURI());
+			Assert.Equal("GetFullMessageRequest", cf.createGetFullMessageRequest(null).getName().getLocalPart());
+		}
+
+		// List getters create the list once and hand out the live list.
+		[Fact]
+		public void ListGettersReturnOneLiveList()
+		{
+			var send = new Pub.SendMessageRequest();
+			var ooo = new GetOoOListResponse();
+			foreach (var get in new System.Func<java.util.List>[] { send.getDestinationContexts, ooo.getOoOs, new Pub.PublicationContentType().getAnnices, new OoO().getSubstitutes })
+			{
+				var l = get();
+				Assert.Equal(0, l.size());
+				l.add("x");
+				Assert.Same(l, get());
+				Assert.Equal(1, get().size());
+			}
+		}
+
+		// Boxed optional values stay null until set: an absent element is not a false or a default.
+		[Fact]
+		public void OptionalBoxedValuesAreNullWhenUnset()
+		{
+			var dest = new Pub.DestinationContextType();
+			Assert.Null(dest.isOoOProcessed());
+			dest.setOoOProcessed(java.lang.Boolean.FALSE);
+			Assert.False(dest.isOoOProcessed().booleanValue());
+			var list = new GetMessagesListRequest();
+			Assert.Null(list.getStartIndex());
+			Assert.Null(list.getSource());
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System;
+using be.belvilio.draratro.genericinsurability.core.v1;
+using be.belvilio.draratro.genericinsurability.protocol.v1;
+using javax.xml.bind;
+using Xunit;
+using CarenetFactory = be.bratavan.mycarenet._1_0.carenet.types.ObjectFactory;
+using IllegalArgumentException = java.lang.IllegalArgumentException;
+
+namespace Security.Tests
+{
+    public class Part008Tests
+    {
+        [Fact]
+        public void FlatInsurabilityRequestIsBuiltAndItsResponseRead()
+        {
+            GetInsurabilityAsFlatRequest request = new GetInsurabilityAsFlatRequest();
+            SingleInsurabilityRequestType single = new SingleInsurabilityRequestType();
+            request.setCommonInput(new CommonInputType());
+            request.setRecordCommonInput(new RecordCommonInputType());
+            request.setRequest(single);
+            Assert.IsAssignableFrom<be.belvilio.draratro.commons.protocol.v1.RequestType>(request);
+            Assert.Same(single, request.getRequest());
+
+            CarenetFactory factory = new CarenetFactory();
+            GetInsurabilityAsFlatResponse response = new GetInsurabilityAsFlatResponse();
+            response.setCommonOutput(new CommonOutputType());
+            response.setResponse("flat");
+            SingleInsurabilityResponseType reply = factory.createSingleInsurabilityResponse();
+            reply.setInsurabilityRequestDetail(factory.createInsurabilityRequestDetail());
+            Assert.Equal("flat", response.getResponse());
+            Assert.IsType<be.bratavan.mycarenet._1_0.carenet.types.InsurabilityRequestDetail>(reply.getInsurabilityRequestDetail());
+
+            GeneralSituationType situation = factory.createGeneralSituation();
+            situation.setEvent(EventType.fromValue("changeDuring"));
+            TransferType transfer = factory.createTransfer();
+            transfer.setDirection(TransferDirectionType.fromValue("fromOtherIo"));
+            situation.getTransfers().add(transfer);
+            Assert.Same(situation.getTransfers(), situation.getTransfers());
+            Assert.Same(TransferDirectionType.FROM_OTHER_IO, ((TransferType)situation.getTransfers().get(0)).getDirection());
+            Assert.Same(EventType.CHANGE_DURING, situation.getEvent());
+
+            HospitalizedType hospitalized = factory.createHospitalized();
+            hospitalized.setHospital("71000436");
+            JAXBElement contact = factory.createInsurabilityContactType(InsurabilityContactTypeType.fromValue("hospitalized_for_day"));
+            Assert.Equal("InsurabilityContactType", contact.getName().getLocalPart());
+            Assert.Same(InsurabilityContactTypeType.HOSPITALIZED_FOR_DAY, contact.getValue());
+            Assert.Equal("71000436", hospitalized.getHospital());
+        }
+
+        [Fact]
+        public void EnumsMapEachXmlLiteralAndConstantName()
+        {
+            Check(EventType.values, EventType.fromValue, e => e.value(), EventType.valueOf, "changeDuring", "multiple", "closedBefore", "startLater");
+            Check(FaultCodeType.values, FaultCodeType.fromValue, e => e.value(), FaultCodeType.valueOf, "INPUT_ERROR", "NO_IO_ERROR", "MULTIIO_ERROR");
+            Check(InsurabilityContactTypeType.values, InsurabilityContactTypeType.fromValue, e => e.value(), InsurabilityContactTypeType.valueOf,
+                "ambulatory_care", "hospitalized_for_day", "hospitalized_elsewhere", "other");
+            Check(TransferDirectionType.values, TransferDirectionType.fromValue, e => e.value(), TransferDirectionType.valueOf, "toOtherIo", "fromOtherIo");
+            Assert.Equal("CLOSED_BEFORE", EventType.CLOSED_BEFORE.name());
+        }
+
+        // Each literal comes back from fromValue as the constant at its ordinal, valueOf finds it
+        // by name, and values() hands out a copy that callers cannot spoil.
+        private static void Check<T>(Func<T[]> values, Func<string, T> fromValue, Func<T, string> value, Func<string, T> valueOf, params string[] literals)
+            where T : java.lang.Enum
+        {
+            T[] all = values();
+            Assert.Equal(literals, Array.ConvertAll(all, e => value(e)));
+            for (int i = 0; i < literals.Length; i++)
+            {
+                Assert.Same(all[i], fromValue(literals[i]));
+                Assert.Equal(i, all[i].ordinal());
+                Assert.Same(all[i], valueOf(all[i].name()));
+            }
+            all[0] = all[1];
+            Assert.NotSame(all[1], values()[0]);
+        }
+
+        [Fact]
+        public void EnumsRejectUnknownAndNullValues()
+        {
+            Assert.Equal("CLOSED_BEFORE", Assert.Throws<IllegalArgumentException>(() => EventType.fromValue("CLOSED_BEFORE")).getMessage());
+            Assert.Throws<IllegalArgumentException>(() => EventType.fromValue(null));
+            Assert.Throws<IllegalArgumentException>(() => EventType.valueOf("closedBefore"));
+            Assert.Throws<IllegalArgumentException>(() => InsurabilityContactTypeType.fromValue("Other"));
+            Assert.Throws<IllegalArgumentException>(() => InsurabilityContactTypeType.fromValue(null));
+            Assert.Throws<IllegalArgumentException>(() => TransferDirectionType.fromValue("TO_OTHER_IO"));
+            Assert.Throws<IllegalArgumentException>(() => TransferDirectionType.fromValue(null));
+            Assert.Throws<IllegalArgumentException>(() => FaultCodeType.fromValue("input_error"));
+            // FaultCodeType hands on to Enum.valueOf, which refuses a null name as Java does.
+            Assert.Throws<java.lang.NullPointerException>(() => FaultCodeType.fromValue(null));
+        }
+    }
+}
