@@ -14,7 +14,8 @@ namespace java.lang
 		/// <summary>The .NET type this class stands for.</summary>
 		public Type Type { get; }
 
-		public static Class of(Type type) => type == null ? null : classes.GetOrAdd(type, t => new Class(t));
+		/// <summary>The class of a .NET type; java.lang.String stands for System.String, as in IKVM.</summary>
+		public static Class of(Type type) => type == null ? null : classes.GetOrAdd(type == typeof(String) ? typeof(string) : type, t => new Class(t));
 
 		public static implicit operator Class(Type type) => of(type);
 

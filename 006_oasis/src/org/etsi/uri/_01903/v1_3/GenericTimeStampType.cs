@@ -42,7 +42,7 @@ namespace org.etsi.uri._01903.v1_3
 		// appear, so mixed sequences survive a round trip. The element name is chosen by each
 		// item's runtime type, EncapsulatedPKIData or Any.
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/io/Serializable;>;")]
-		[global::javax.xml.bind.annotation.XmlElementsAttribute(value = new global::javax.xml.bind.annotation.XmlElement[]{new global::javax.xml.bind.annotation.XmlElement(name = "EncapsulatedTimeStamp", type = typeof(EncapsulatedPKIData)), new global::javax.xml.bind.annotation.XmlElement(name = "XMLTimeStamp", type = typeof(Any))})]
+		[global::javax.xml.bind.annotation.XmlElementsAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElements;", "value", new object[] {(byte)91, new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "EncapsulatedTimeStamp", "type", new object[] {(byte)99, "Lorg/etsi/uri/_01903/v1_3/EncapsulatedPKIData;"}}, new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "XMLTimeStamp", "type", new object[] {(byte)99, "Lorg/etsi/uri/_01903/v1_3/Any;"}}}})]
 		protected internal global::java.util.List encapsulatedTimeStampsAndXMLTimeStamps;
 		
 		// Registered as an XML ID, so within a single document it must be unique for references to

@@ -59,7 +59,7 @@ namespace org.etsi.uri._01903.v1_3
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(SPUserNotice g)
 		{
-			return (global::java.io.Serializable.__Interface)g;
+			return global::java.io.Serializable.Cast(g);
 		}
 		
 		// Uses the IKVM runtime to serialize with Java semantics under .NET serialization.

@@ -46,7 +46,7 @@ namespace org.etsi.uri._01903.v1_3
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(SigPolicyQualifiersListType g)
 		{
-			return (global::java.io.Serializable.__Interface)g;
+			return global::java.io.Serializable.Cast(g);
 		}
 		
 		// Delegates .NET serialization to the IKVM runtime to keep the Java serialized form.

@@ -58,7 +58,7 @@ namespace org.etsi.uri._01903.v1_3
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(SignerRole g)
 		{
-			return (global::java.io.Serializable.__Interface)g;
+			return global::java.io.Serializable.Cast(g);
 		}
 		
 		// Hands serialization to the IKVM runtime so Java serialization rules apply to .NET binary

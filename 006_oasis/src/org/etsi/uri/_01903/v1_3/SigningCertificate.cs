@@ -44,7 +44,7 @@ namespace org.etsi.uri._01903.v1_3
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(SigningCertificate g)
 		{
-			return (global::java.io.Serializable.__Interface)g;
+			return global::java.io.Serializable.Cast(g);
 		}
 		
 		// Routes .NET serialization through the IKVM runtime so the Java serialized form is used.

@@ -64,7 +64,7 @@ namespace org.etsi.uri._01903.v1_3
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(UnsignedDataObjectProperties g)
 		{
-			return (global::java.io.Serializable.__Interface)g;
+			return global::java.io.Serializable.Cast(g);
 		}
 		
 		// Serializes through the IKVM runtime so the Java serialized form is preserved.

@@ -1,0 +1,27 @@
+namespace be.belvilio.draratro.addressbook.core.v1
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "ProfessionalInformation")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class ProfessionalInformation : global::be.belvilio.draratro.aa.complextype.v1.ProfessionalAddressbookType, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		public ProfessionalInformation()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(ProfessionalInformation v)
+		{
+			return global::java.io.Serializable.Cast(v);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected ProfessionalInformation(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

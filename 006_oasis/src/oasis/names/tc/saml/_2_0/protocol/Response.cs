@@ -1,0 +1,27 @@
+namespace oasis.names.tc.saml._2_0.protocol
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "Response")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class Response : global::oasis.names.tc.saml._2_0.protocol.StatusResponseType, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		public Response()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(Response v)
+		{
+			return global::java.io.Serializable.Cast(v);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected Response(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace org.etsi.uri._01903.v1_3
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "OtherTimeStamp")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class OtherTimeStamp : global::org.etsi.uri._01903.v1_3.GenericTimeStampType, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		public OtherTimeStamp()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(OtherTimeStamp v)
+		{
+			return global::java.io.Serializable.Cast(v);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected OtherTimeStamp(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}
