@@ -26,6 +26,7 @@ namespace IKVM.Attributes
 		Annotation = 0x2000,
 		Enum = 0x4000,
 		Module = 0x8000,
+		Mandated = 0x8000,
 		AccessMask = Public | Private | Protected
 	}
 
@@ -131,5 +132,11 @@ namespace IKVM.Attributes
 	public sealed class ConstantValueAttribute : Attribute
 	{
 		public ConstantValueAttribute(object value) { }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed class MethodParametersAttribute : Attribute
+	{
+		public MethodParametersAttribute(Modifiers[] modifiers) { }
 	}
 }

@@ -43,5 +43,23 @@ namespace java.lang
 		}
 
 		public override string toString() => (Type.IsInterface ? "interface " : "class ") + getName();
+
+		public ClassLoader getClassLoader(global::ikvm.@internal.CallerID callerID) => new ClassLoader(Type.Assembly);
+
+		/// <summary>Finds a class by its Java name; the loader and the initialize flag change nothing here.</summary>
+		public static Class forName(string name, bool initialize, ClassLoader loader, global::ikvm.@internal.CallerID callerID) => forName(name);
+
+		public object newInstance(global::ikvm.@internal.CallerID callerID) => newInstance();
+
+		/// <summary>
+		/// A resource embedded in this class's assembly: "/a/b.xsl" by the logical name "a/b.xsl",
+		/// a name without a leading slash relative to the class's package; null when absent.
+		/// </summary>
+		public global::java.io.InputStream getResourceAsStream(string name)
+		{
+			string logical = name.StartsWith("/") ? name.Substring(1) : (Type.Namespace == null ? "" : Type.Namespace.Replace('.', '/') + "/") + name;
+			global::System.IO.Stream stream = Type.Assembly.GetManifestResourceStream(logical);
+			return stream == null ? null : new global::java.io.StreamInputStream(stream);
+		}
 	}
 }

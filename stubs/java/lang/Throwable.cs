@@ -15,6 +15,9 @@ namespace java.lang
 
 		public Throwable(global::System.Exception cause) : base(cause?.ToString(), cause) { message = cause?.ToString(); }
 
+		/// <summary>The .NET serialization constructor that converted exceptions call.</summary>
+		protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { message = Message; }
+
 		public virtual string getMessage() => message;
 
 		public virtual global::System.Exception getCause() => InnerException;
@@ -28,6 +31,7 @@ namespace java.lang
 		public Exception(string message) : base(message) { }
 		public Exception(string message, global::System.Exception cause) : base(message, cause) { }
 		public Exception(global::System.Exception cause) : base(cause) { }
+		protected Exception(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 
 	public class RuntimeException : Exception
