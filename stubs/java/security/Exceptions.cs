@@ -48,6 +48,11 @@ namespace java.security
 		public UnrecoverableKeyException(string message) : base(message) { }
 	}
 
+	public class ProviderException : global::java.lang.RuntimeException
+	{
+		public ProviderException(string message, Exception cause) : base(message, cause) { }
+	}
+
 	public class InvalidParameterException : global::java.lang.IllegalArgumentException
 	{
 		public InvalidParameterException(string message) : base(message) { }

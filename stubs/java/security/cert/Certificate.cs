@@ -45,6 +45,8 @@ namespace java.security.cert
 
 		public override string toString() => "X.509 certificate " + Cert.Subject + " issued by " + Cert.Issuer;
 
+		public global::javax.security.auth.x500.X500Principal getSubjectX500Principal() => new global::javax.security.auth.x500.X500Principal(Cert.SubjectName);
+
 		[Serializable]
 		private sealed class X509PublicKey : global::java.lang.Object, PublicKey
 		{
