@@ -14,18 +14,7 @@ namespace org.xml.sax
 
 	public class SAXParseException : SAXException
 	{
-		private readonly int line;
-		private readonly int column;
-
-		public SAXParseException(string message, Locator locator, System.Exception cause) : base(message, cause)
-		{
-			line = locator?.getLineNumber() ?? -1;
-			column = locator?.getColumnNumber() ?? -1;
-		}
-
-		public int getLineNumber() => line;
-
-		public int getColumnNumber() => column;
+		public SAXParseException(string message, System.Exception cause) : base(message, cause) { }
 	}
 
 	public interface Locator
@@ -104,10 +93,6 @@ namespace org.xml.sax
 		private global::java.io.InputStream byteStream;
 		private global::java.io.Reader characterStream;
 		private string systemId;
-
-		public InputSource() { }
-
-		public InputSource(string systemId) { this.systemId = systemId; }
 
 		public InputSource(global::java.io.InputStream byteStream) { this.byteStream = byteStream; }
 
@@ -222,7 +207,7 @@ namespace org.xml.sax
 				}
 				catch (XmlException e)
 				{
-					throw new SAXParseException(e.Message, this, e);
+					throw new SAXParseException(e.Message, e);
 				}
 			}
 		}

@@ -47,6 +47,7 @@ namespace java.lang
 		public IllegalArgumentException() { }
 		public IllegalArgumentException(string message) : base(message) { }
 		public IllegalArgumentException(string message, global::System.Exception cause) : base(message, cause) { }
+		public IllegalArgumentException(global::System.Exception cause) : base(cause) { }
 	}
 
 	public class NumberFormatException : IllegalArgumentException

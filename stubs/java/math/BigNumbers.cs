@@ -20,6 +20,15 @@ namespace java.math
 
 		private BigInteger(Big value) { this.value = value; }
 
+		/// <summary>The number with the given sign (-1, 0, 1) and big-endian magnitude.</summary>
+		public BigInteger(int signum, byte[] magnitude)
+		{
+			value = new Big(magnitude, isUnsigned: true, isBigEndian: true) * signum;
+		}
+
+		/// <summary>The two's-complement big-endian bytes, in the fewest bytes that hold the sign.</summary>
+		public virtual byte[] toByteArray() => value.ToByteArray(isUnsigned: false, isBigEndian: true);
+
 		public static BigInteger valueOf(long val) => new BigInteger(new Big(val));
 
 		public virtual long longValue() => (long)value;

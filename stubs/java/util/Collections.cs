@@ -50,6 +50,9 @@ namespace java.util
 
 		object[] toArray();
 
+		/// <summary>Java's default stream(): a sequential stream over the elements.</summary>
+		global::java.util.stream.Stream stream() => new global::java.util.stream.ElementStream(toArray());
+
 		/// <summary>Java's toArray(T[]): the elements in a itself when it is big enough (null after the last), else in a new array of a's element type.</summary>
 		object[] toArray(object[] a)
 		{

@@ -26,6 +26,9 @@ namespace java.util
 		/// <summary>The mapper's result for a present value, empty when absent or when the result is null.</summary>
 		public Optional map(global::java.util.function.Function mapper) => Arrays.NonNull(mapper) != null && value == null ? EMPTY : ofNullable(mapper.apply(value));
 
+		/// <summary>The value, or the supplier's exception thrown when absent.</summary>
+		public object orElseThrow(global::java.util.function.Supplier exceptionSupplier) => value ?? throw (System.Exception)exceptionSupplier.get();
+
 		public void ifPresent(global::java.util.function.Consumer consumer)
 		{
 			if (value != null)

@@ -45,13 +45,12 @@ namespace javax.xml.transform
 
 	public class TransformerException : global::java.lang.Exception
 	{
-		public TransformerException(string message) : base(message) { }
 		public TransformerException(string message, System.Exception cause) : base(message, cause) { }
 	}
 
 	public class TransformerConfigurationException : TransformerException
 	{
-		public TransformerConfigurationException(string message) : base(message) { }
+		public TransformerConfigurationException(string message) : base(message, null) { }
 		public TransformerConfigurationException(string message, System.Exception cause) : base(message, cause) { }
 	}
 
@@ -107,10 +106,6 @@ namespace javax.xml.transform
 
 		public abstract void setURIResolver(URIResolver resolver);
 
-		public abstract URIResolver getURIResolver();
-
-		public abstract void setErrorListener(ErrorListener listener);
-
 		public abstract ErrorListener getErrorListener();
 
 		public abstract bool getFeature(string name);
@@ -134,7 +129,7 @@ namespace javax.xml.transform
 		};
 
 		private URIResolver resolver;
-		private ErrorListener listener = new DefaultErrorListener();
+		private readonly ErrorListener listener = new DefaultErrorListener();
 
 		public override Transformer newTransformer() => new XslTransformer(null, resolver);
 
@@ -160,10 +155,6 @@ namespace javax.xml.transform
 		}
 
 		public override void setURIResolver(URIResolver resolver) { this.resolver = resolver; }
-
-		public override URIResolver getURIResolver() => resolver;
-
-		public override void setErrorListener(ErrorListener listener) { this.listener = listener ?? throw new global::java.lang.IllegalArgumentException("ErrorListener"); }
 
 		public override ErrorListener getErrorListener() => listener;
 
@@ -229,7 +220,7 @@ namespace javax.xml.transform
 				settings.CloseOutput = false;
 				using (XmlWriter writer = OpenWriter(outputTarget, settings))
 				{
-					if (xmlSource is sax.SAXSource saxSource)
+					if (xslt == null && xmlSource is sax.SAXSource saxSource)
 					{
 						global::org.xml.sax.XMLReader reader = saxSource.getXMLReader() ?? new global::org.xml.sax.XmlReaderSaxParser();
 						reader.setContentHandler(new XmlWriterContentHandler(writer));
@@ -267,12 +258,8 @@ namespace javax.xml.transform
 		{
 			switch (result)
 			{
-				case stream.StreamResult s when s.getWriter() != null:
-					return XmlWriter.Create(s.getWriter().TextWriter, settings);
-				case stream.StreamResult s when s.getOutputStream() != null:
-					return XmlWriter.Create(new OutputStreamStream(s.getOutputStream()), settings);
 				case stream.StreamResult s:
-					return XmlWriter.Create(s.getSystemId(), settings);
+					return XmlWriter.Create(s.getWriter().TextWriter, settings);
 				case dom.DOMResult d:
 					XmlDocument document = new XmlDocument();
 					d.setNode(global::org.w3c.dom.SystemXml.wrap(document));
@@ -290,37 +277,14 @@ namespace javax.xml.transform
 			{
 				case stream.StreamSource s when s.getReader() != null:
 					return XmlReader.Create(s.getReader().TextReader, settings, s.getSystemId());
-				case stream.StreamSource s when s.getInputStream() != null:
-					return XmlReader.Create(new global::java.io.InputStreamStream(s.getInputStream()), settings, s.getSystemId());
 				case stream.StreamSource s:
-					return XmlReader.Create(s.getSystemId(), settings);
+					return XmlReader.Create(new global::java.io.InputStreamStream(s.getInputStream()), settings, s.getSystemId());
 				case dom.DOMSource d:
 					return new XmlNodeReader(global::org.w3c.dom.SystemXml.unwrap(d.getNode()));
 				default:
 					throw new global::java.lang.IllegalArgumentException("Unsupported source: " + source);
 			}
 		}
-	}
-
-	/// <summary>A System.IO.Stream that writes into a java.io.OutputStream.</summary>
-	internal sealed class OutputStreamStream : System.IO.Stream
-	{
-		private readonly global::java.io.OutputStream output;
-
-		internal OutputStreamStream(global::java.io.OutputStream output) { this.output = output; }
-
-		public override void Write(byte[] buffer, int offset, int count) => output.write(buffer, offset, count);
-
-		public override void Flush() => output.flush();
-
-		public override bool CanRead => false;
-		public override bool CanSeek => false;
-		public override bool CanWrite => true;
-		public override long Length => throw new System.NotSupportedException();
-		public override long Position { get => throw new System.NotSupportedException(); set => throw new System.NotSupportedException(); }
-		public override int Read(byte[] buffer, int offset, int count) => throw new System.NotSupportedException();
-		public override long Seek(long offset, System.IO.SeekOrigin origin) => throw new System.NotSupportedException();
-		public override void SetLength(long value) => throw new System.NotSupportedException();
 	}
 
 	/// <summary>
@@ -350,12 +314,9 @@ namespace javax.xml.transform
 		{
 			if (resolved.TryGetValue(absoluteUri.AbsoluteUri, out Source source))
 			{
-				switch (source)
+				if (source is stream.StreamSource s && s.getInputStream() != null)
 				{
-					case stream.StreamSource s when s.getInputStream() != null:
-						return new global::java.io.InputStreamStream(s.getInputStream());
-					case stream.StreamSource s when s.getSystemId() != null && s.getReader() == null:
-						return base.GetEntity(new System.Uri(s.getSystemId()), role, ofObjectToReturn);
+					return new global::java.io.InputStreamStream(s.getInputStream());
 				}
 				throw new XmlException("Unsupported resolved source: " + source);
 			}
@@ -418,8 +379,6 @@ namespace javax.xml.transform.stream
 		private global::java.io.Reader reader;
 		private string systemId;
 
-		public StreamSource() { }
-
 		public StreamSource(global::java.io.InputStream inputStream) { this.inputStream = inputStream; }
 
 		public StreamSource(global::java.io.InputStream inputStream, string systemId)
@@ -429,8 +388,6 @@ namespace javax.xml.transform.stream
 		}
 
 		public StreamSource(global::java.io.Reader reader) { this.reader = reader; }
-
-		public StreamSource(string systemId) { this.systemId = systemId; }
 
 		public global::java.io.InputStream getInputStream() => inputStream;
 
@@ -445,21 +402,12 @@ namespace javax.xml.transform.stream
 	{
 		public const string FEATURE = "http://javax.xml.transform.stream.StreamResult/feature";
 
-		private global::java.io.Writer writer;
-		private global::java.io.OutputStream outputStream;
+		private readonly global::java.io.Writer writer;
 		private string systemId;
-
-		public StreamResult() { }
 
 		public StreamResult(global::java.io.Writer writer) { this.writer = writer; }
 
-		public StreamResult(global::java.io.OutputStream outputStream) { this.outputStream = outputStream; }
-
-		public StreamResult(string systemId) { this.systemId = systemId; }
-
 		public global::java.io.Writer getWriter() => writer;
-
-		public global::java.io.OutputStream getOutputStream() => outputStream;
 
 		public void setSystemId(string systemId) { this.systemId = systemId; }
 

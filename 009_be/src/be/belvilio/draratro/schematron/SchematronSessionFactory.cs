@@ -5,7 +5,6 @@ using be.belvilio.draratro.schematron.impl;
 using ikvm.@internal;
 using java.lang;
 using IKVM.Attributes;
-using IKVM.Runtime;
 
 namespace be.belvilio.draratro.schematron
 {

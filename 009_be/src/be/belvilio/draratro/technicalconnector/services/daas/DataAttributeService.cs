@@ -1,0 +1,6 @@
+namespace be.belvilio.draratro.technicalconnector.services.daas
+{
+	public interface DataAttributeService
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace be.belvilio.draratro.technicalconnector.services.daas.impl
+{
+	public class DataAttributeServiceImpl : java.lang.Object, DataAttributeService
+	{
+	}
+}
