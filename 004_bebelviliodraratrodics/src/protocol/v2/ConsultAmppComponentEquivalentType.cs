@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using be.belvilio.draratro.dics.core.v2.actual.common;
+using be.belvilio.draratro.dics.core.v4.actual.common;
 using be.belvilio.draratro.dics.core.v2.core;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;

@@ -29,10 +29,10 @@ namespace be.belvilio.draratro.dics.protocol.v2
     /// &lt;/complexType&gt;
     /// </pre>
     /// </summary>
-    [System.Serializable]
+    [global::System.Serializable]
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
     [XmlType(name = "ConsultStandardSubstanceType", propOrder = new string[] { "name", "definition", "url" })]
-    [XmlSeeAlso(new System.Type[] { typeof(ConsultStandardSubstanceAndSubstanceType) })]
+    [XmlSeeAlso(new global::System.Type[] { typeof(ConsultStandardSubstanceAndSubstanceType) })]
     public class ConsultStandardSubstanceType : Object, java.io.Serializable.__Interface, ISerializable
     {
         // Name and Definition are required by the schema but not flagged required here, so null

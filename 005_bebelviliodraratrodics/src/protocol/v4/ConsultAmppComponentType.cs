@@ -1,3 +1,4 @@
+using be.belvilio.draratro.dics.protocol.v2;
 namespace be.belvilio.draratro.dics.protocol.v4
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using be.draratro.technicalconnector.adapter;
 
 using be.belvilio.draratro.dics.core.v4.reimbursementlaw.submit;
+using be.belvilio.draratro.dics.core.v2.reimbursementlaw.submit;
 
 using ikvm.@internal;
 

@@ -128,5 +128,13 @@ namespace be.belvilio.draratro.dics.protocol.v4
         {
             this.endDate = value;
         }
+        
+        public ConsultLegalReferenceType()
+        {
+        }
+        
+        protected ConsultLegalReferenceType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
     }
 }

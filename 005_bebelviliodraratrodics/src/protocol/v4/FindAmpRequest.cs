@@ -2,6 +2,7 @@ using System;
 using be.draratro.technicalconnector.adapter;
 using be.belvilio.draratro.commons.protocol.v2;
 using be.belvilio.draratro.dics.core.v4.actual.common;
+using be.belvilio.draratro.dics.protocol.v2;
 using ikvm.@internal;
 using IKVM.Attributes;
 using java.io;

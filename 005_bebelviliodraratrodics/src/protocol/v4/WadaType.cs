@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using be.belvilio.draratro.dics.core.v4.refdata;
+using be.belvilio.draratro.dics.core.v2.refdata;
 using javax.xml.bind.annotation;
 using IKVM.Attributes;
 using ikvm.@internal;

@@ -1,3 +1,4 @@
+using be.belvilio.draratro.dics.core.v2.reimbursementlaw.submit;
 namespace be.belvilio.draratro.dics.core.v4.reimbursementlaw.submit {
     /// <summary>
     /// Registry the XML binding scans for factory methods; each method returns a fresh empty

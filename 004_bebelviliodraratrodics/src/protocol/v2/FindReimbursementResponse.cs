@@ -1,0 +1,27 @@
+namespace be.belvilio.draratro.dics.protocol.v2
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "FindReimbursementResponseType")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class FindReimbursementResponse : global::be.belvilio.draratro.dics.protocol.v4.FindReimbursementResponse, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		public FindReimbursementResponse()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(FindReimbursementResponse v)
+		{
+			return global::java.io.Serializable.Cast(v);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected FindReimbursementResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

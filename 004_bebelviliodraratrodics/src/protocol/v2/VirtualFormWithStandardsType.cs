@@ -1,0 +1,27 @@
+namespace be.belvilio.draratro.dics.protocol.v2
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "VirtualFormWithStandardsType")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class VirtualFormWithStandardsType : global::be.belvilio.draratro.dics.protocol.v4.VirtualFormWithStandardsType, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		public VirtualFormWithStandardsType()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(VirtualFormWithStandardsType v)
+		{
+			return global::java.io.Serializable.Cast(v);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected VirtualFormWithStandardsType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,39 @@
+namespace be.belvilio.draratro.dics.core.v4.actual.common
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "AmppComponentKeyType")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class AmppComponentKeyType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		public AmppComponentKeyType()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(AmppComponentKeyType v)
+		{
+			return global::java.io.Serializable.Cast(v);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, info);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			GetObjectData(info, context);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected AmppComponentKeyType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}
