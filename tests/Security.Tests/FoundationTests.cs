@@ -47,19 +47,19 @@ namespace Security.Tests
         [Fact]
         public void BeanRoundTripsThroughDotNetSerialization()
         {
-            SearchCriteriumType bean = new ObjectFactory().createSearchCriteriumType();
-            bean.setType("NIHII");
-            bean.setValue("12345678");
-            bean.setApplicationID("app");
-            DataContractSerializer serializer = new DataContractSerializer(typeof(SearchCriteriumType));
+            ObjectFactory factory = new ObjectFactory();
+            RevokeResponse bean = factory.createRevokeResponse();
+            bean.setId("response-1");
+            bean.getErrors().add(factory.createErrorType());
+            DataContractSerializer serializer = new DataContractSerializer(typeof(RevokeResponse), new[] { typeof(java.util.ArrayList), typeof(ErrorType) });
             MemoryStream stream = new MemoryStream();
             serializer.WriteObject(stream, bean);
             stream.Position = 0;
-            SearchCriteriumType copy = (SearchCriteriumType)serializer.ReadObject(stream);
+            RevokeResponse copy = (RevokeResponse)serializer.ReadObject(stream);
             Assert.NotSame(bean, copy);
-            Assert.Equal("NIHII", copy.getType());
-            Assert.Equal("12345678", copy.getValue());
-            Assert.Equal("app", copy.getApplicationID());
+            Assert.Equal("response-1", copy.getId());
+            Assert.Equal(1, copy.getErrors().size());
+            Assert.IsType<ErrorType>(copy.getErrors().get(0));
         }
 
         [Fact]
