@@ -16,13 +16,13 @@ using Xunit;
 
 namespace Security.Tests
 {
-    [CollectionDefinition("Part009 schematron settings", DisableParallelization = true)]
-    public class Part009SchematronSettings
+    [CollectionDefinition("Process-wide connector configuration", DisableParallelization = true)]
+    public class ProcessWideConfiguration
     {
     }
 
     // The catalogue's location is a process-wide setting: these tests run alone.
-    [Collection("Part009 schematron settings")]
+    [Collection("Process-wide connector configuration")]
     public class Part009SchematronTests
     {
         private const string Svrl = "http://purl.oclc.org/dsdl/svrl";

@@ -50,8 +50,6 @@ namespace java.io
 			}
 		}
 
-		public virtual void flush() { }
-
 		public virtual void close() { }
 
 		void IDisposable.Dispose() => close();
@@ -77,8 +75,6 @@ namespace java.io
 		private readonly MemoryStream stream = new MemoryStream();
 
 		public ByteArrayOutputStream() { }
-
-		public ByteArrayOutputStream(int size) { }
 
 		public override void write(int b) => stream.WriteByte((byte)b);
 

@@ -37,8 +37,6 @@ namespace java.security
 
 		public virtual string getName() => name;
 
-		public virtual double getVersion() => version;
-
 		public virtual string getInfo() => info;
 
 		/// <summary>Adds s, replacing a service of the same type and algorithm.</summary>

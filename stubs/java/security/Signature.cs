@@ -171,8 +171,6 @@ namespace java.security
 
 		public string getAlgorithm() => algorithm;
 
-		public int getDigestLength() => engine.GetDigestSize();
-
 		public void update(byte input) => engine.Update(input);
 
 		public void update(byte[] input) => engine.BlockUpdate(input, 0, input.Length);

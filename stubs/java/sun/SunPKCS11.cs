@@ -24,10 +24,6 @@ namespace sun.security.pkcs11.wrapper
 	public class CK_SLOT_INFO : global::java.lang.Object
 	{
 		public char[] slotDescription;
-
-		public char[] manufacturerID;
-
-		public long flags;
 	}
 
 	public class PKCS11Exception : global::java.lang.Exception
@@ -86,7 +82,7 @@ namespace sun.security.pkcs11.wrapper
 		public CK_SLOT_INFO C_GetSlotInfo(long slotID)
 		{
 			ISlotInfo info = PKCS11Exception.Call(() => Slot(slotID).GetSlotInfo());
-			return new CK_SLOT_INFO { slotDescription = info.SlotDescription.ToCharArray(), manufacturerID = info.ManufacturerId.ToCharArray(), flags = (long)info.SlotFlags.Flags };
+			return new CK_SLOT_INFO { slotDescription = info.SlotDescription.ToCharArray() };
 		}
 
 		internal ISlot Slot(long slotID) =>

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using be.draratro.technicalconnector.exception;
-using be.draratro.technicalconnector.beid;
+using be.belvilio.draratro.technicalconnector.beid;
 
 #pragma warning disable CS0109 // Member does not hide an item in the base class
 
@@ -24,7 +24,7 @@ namespace be.draratro.technicalconnector.utils {
 		[Throws(new string[] { "be.draratro.technicalconnector.exception.TechnicalConnectorException" })]
 		public static void verifyPin(char[] pin)
 		{
-			BeIDFactory.verify(pin);
+			BeIDVerifyPin.Verify(pin);
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace be.belvilio.draratro.technicalconnector.beid
         public BeIDInfo instantiateBeIDInfo(string scope, bool useCache) {
             if (useCache && _cacheBeIdInfos.ContainsKey(scope)) return _cacheBeIdInfos[scope];
 
-            var beIdInfo = BeIdInfoGenerator.Generate();
+            var beIdInfo = be.draratro.technicalconnector.beid.impl.CommonsEidBeIDInfoMapper.map(new be.fedict.commons.eid.client.BeIDCards().getOneBeIDCard());
             if (useCache) _cacheBeIdInfos.Add(scope, beIdInfo);
             return beIdInfo;
         }
@@ -39,7 +39,7 @@ namespace be.belvilio.draratro.technicalconnector.beid
 
             var keyStore =
                 be.belvilio.draratro.esig.ESigKeyStoreRegistry.getInstance().createKeyStore(scope,
-                    new BeIDDistributedSigner());
+                    be.belvilio.draratro.esig.beid.pkcs11.PKCS11SigningService.create());
             if (useCache) _cacheKeyStores.Add(scope, keyStore);
             return keyStore;
         }

@@ -124,7 +124,7 @@ namespace be.draratro.technicalconnector.beid.impl
         /// gender, document type, special status or special organisation throws
         /// IllegalArgumentException, and no identity is returned.
         /// </summary>
-        public virtual Identity MapIdentity(be.fedict.commons.eid.consumer.Identity eidIdentity)
+        public virtual Identity map(be.fedict.commons.eid.consumer.Identity eidIdentity)
         {
             if (eidIdentity == null)
             {
@@ -333,7 +333,7 @@ namespace be.draratro.technicalconnector.beid.impl
         /// Returns null for a null address. Zip, municipality and street are copied as they are,
         /// and the raw data is copied only when present.
         /// </summary>
-        public virtual Address MapAddress(be.fedict.commons.eid.consumer.Address eidAddress)
+        public virtual Address map(be.fedict.commons.eid.consumer.Address eidAddress)
         {
             if (eidAddress == null)
             {
