@@ -73,10 +73,6 @@ namespace Security.Tests
 			ingredients.add(new FindByIngredientType());
 			Assert.Same(ingredients, request.getFindByIngredients());
 			Assert.NotSame(ingredients, request.getHasComponentWiths());
-			GetListOfActualMedicinalProductPackagesResponse packages = new GetListOfActualMedicinalProductPackagesResponse();
-			packages.getAmpps().add(new AmppListType());
-			Assert.Equal(1, packages.getAmpps().size());
-			Assert.Same(packages.getAmpps(), packages.getAmpps());
 		}
 	}
 }

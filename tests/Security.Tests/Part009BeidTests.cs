@@ -44,6 +44,7 @@ namespace Security.Tests
         private static bool Make()
         {
             string dir = Directory.CreateTempSubdirectory("softhsm-card").FullName;
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(dir, true);
             TokenDirectory = Path.Combine(dir, "tokens");
             Directory.CreateDirectory(TokenDirectory);
             string conf = Path.Combine(dir, "softhsm2.conf");
