@@ -41,7 +41,6 @@ namespace org.bouncycastle.asn1.cms
 
 		internal Attribute(Bc.Asn1.Cms.Attribute attribute) { this.attribute = attribute; }
 
-		public virtual global::org.bouncycastle.asn1.ASN1ObjectIdentifier getAttrType() => new global::org.bouncycastle.asn1.ASN1ObjectIdentifier(attribute.AttrType);
 	}
 
 	public class AttributeTable : global::java.lang.Object

@@ -102,6 +102,5 @@ namespace ikvm.runtime
 
 		public static global::java.lang.Class getClassFromTypeHandle(RuntimeTypeHandle handle) => global::java.lang.Class.of(Type.GetTypeFromHandle(handle));
 
-		public static global::java.lang.Class getClassFromObject(object o) => global::java.lang.Class.of(o.GetType());
 	}
 }

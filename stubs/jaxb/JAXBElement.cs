@@ -9,8 +9,6 @@ namespace javax.xml.bind
 		protected internal global::java.lang.Class declaredType;
 		protected internal global::java.lang.Class scope;
 		protected internal object value;
-		protected internal bool nil;
-
 		public JAXBElement(global::javax.xml.@namespace.QName name, global::java.lang.Class declaredType, global::java.lang.Class scope, object value)
 		{
 			if (declaredType == null || name == null)
@@ -41,8 +39,5 @@ namespace javax.xml.bind
 
 		public virtual void setValue(object t) => value = t;
 
-		public virtual bool isNil() => value == null || nil;
-
-		public virtual void setNil(bool value) => nil = value;
 	}
 }

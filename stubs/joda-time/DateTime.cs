@@ -87,21 +87,7 @@ namespace org.joda.time
 
 		public long getMillis() => value.ToUnixTimeMilliseconds();
 
-		public DateTimeZone getZone() => zone;
-
 		public int getYear() => value.Year;
-
-		public int getMonthOfYear() => value.Month;
-
-		public int getDayOfMonth() => value.Day;
-
-		public int getHourOfDay() => value.Hour;
-
-		public int getMinuteOfHour() => value.Minute;
-
-		public int getSecondOfMinute() => value.Second;
-
-		public int getMillisOfSecond() => value.Millisecond;
 
 		public bool isBefore(DateTime other) => getMillis() < other.getMillis();
 

@@ -98,10 +98,6 @@ namespace org.xml.sax
 
 		public InputSource(global::java.io.Reader characterStream) { this.characterStream = characterStream; }
 
-		public global::java.io.InputStream getByteStream() => byteStream;
-
-		public global::java.io.Reader getCharacterStream() => characterStream;
-
 		public string getSystemId() => systemId;
 
 		public void setSystemId(string systemId) { this.systemId = systemId; }

@@ -29,6 +29,5 @@ namespace java.io
 
 		public static bool IsInstance(object o) => o is __Interface || o is string || o is System.Array || o is System.Runtime.Serialization.ISerializable;
 
-		public object ToObject() => __n419d09ce27d40ccf8a2fb2a7;
 	}
 }

@@ -22,11 +22,7 @@ namespace java.lang
 		/// <summary>The Java name: the full .NET name with nested classes joined by '$'.</summary>
 		public string getName() => Type == typeof(string) ? "java.lang.String" : Type.FullName.Replace('+', '$');
 
-		public string getSimpleName() => Type.Name;
-
 		public bool isInstance(object o) => o != null && Type.IsInstanceOfType(o);
-
-		public bool isAssignableFrom(Class other) => Type.IsAssignableFrom(other.Type);
 
 		public object cast(object o) => o == null || isInstance(o) ? o : throw new ClassCastException("Cannot cast " + o.GetType().FullName + " to " + getName());
 

@@ -70,17 +70,11 @@ namespace java.security
 
 		public bool isKeyEntry(string alias) => Loaded().engineIsKeyEntry(alias);
 
-		public bool isCertificateEntry(string alias) => Loaded().engineIsCertificateEntry(alias);
-
 		public Key getKey(string alias, char[] password) => Loaded().engineGetKey(alias, password);
 
 		public cert.Certificate getCertificate(string alias) => Loaded().engineGetCertificate(alias);
 
 		public cert.Certificate[] getCertificateChain(string alias) => Loaded().engineGetCertificateChain(alias);
-
-		public string getCertificateAlias(cert.Certificate cert) => Loaded().engineGetCertificateAlias(cert);
-
-		public void setKeyEntry(string alias, Key key, char[] password, cert.Certificate[] chain) => Loaded().engineSetKeyEntry(alias, key, password, chain);
 
 		public void setCertificateEntry(string alias, cert.Certificate cert) => Loaded().engineSetCertificateEntry(alias, cert);
 

@@ -37,8 +37,6 @@ namespace java.security
 
 		public virtual string getName() => name;
 
-		public virtual string getInfo() => info;
-
 		/// <summary>Adds s, replacing a service of the same type and algorithm.</summary>
 		protected virtual void putService(Service s)
 		{
@@ -83,8 +81,6 @@ namespace java.security
 			public string getType() => type;
 
 			public string getAlgorithm() => algorithm;
-
-			public string getClassName() => className;
 
 			public string getAttribute(string name) => (string)attributes?.get(name);
 

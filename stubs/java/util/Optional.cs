@@ -9,7 +9,6 @@ namespace java.util
 
 		public Date(long date) { time = date; }
 
-		public virtual long getTime() => time;
 	}
 
 	/// <summary>A value that may be absent.</summary>
