@@ -12,6 +12,10 @@ namespace be.belvilio.draratro.dics.protocol.v4
         
         // Serialization version; must stay stable for stored instances to deserialize.
         private const long serialVersionUID = 1L;
+
+        protected ConsultAmppComponentEquivalentType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
         
         // Required by the schema but may be null here; a null value just omits the element.
         [global::javax.xml.bind.annotation.XmlElementAttribute(Name="Content", Required=true)]

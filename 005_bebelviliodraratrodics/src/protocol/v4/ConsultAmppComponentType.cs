@@ -13,6 +13,10 @@ namespace be.belvilio.draratro.dics.protocol.v4
         
         // Serialization version; changing it breaks reading earlier serialized data.
         private const long serialVersionUID = 1L;
+
+        protected ConsultAmppComponentType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
         
         [global::javax.xml.bind.annotation.XmlElementAttribute(Name="ContentType", Required=true)]
         protected internal string contentType;

@@ -22,6 +22,14 @@ namespace be.belvilio.draratro.dics.protocol.v4
     {
         
         private const long serialVersionUID = 1L;
+
+        public ConsultRealActualIngredientEquivalentType()
+        {
+        }
+
+        protected ConsultRealActualIngredientEquivalentType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
         
         [XmlElement(Name="Type", Required=true)]
         protected internal string type;

@@ -4,7 +4,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name = "AbstractOptionalAddressCbssType")]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-	public abstract class AbstractOptionalAddressCbssType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public abstract class AbstractOptionalAddressCbssType : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 
@@ -16,24 +16,6 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		public static implicit operator global::java.io.Serializable(AbstractOptionalAddressCbssType v)
 		{
 			return global::java.io.Serializable.Cast(v);
-		}
-
-		[global::IKVM.Attributes.HideFromJava]
-		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
-		{
-			global::ikvm.@internal.Serialization.writeObject(this, info);
-		}
-
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
-		{
-			GetObjectData(info, context);
-		}
-
-		[global::IKVM.Attributes.HideFromJava]
-		protected AbstractOptionalAddressCbssType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
-		{
-			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

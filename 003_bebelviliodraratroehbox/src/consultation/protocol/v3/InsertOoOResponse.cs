@@ -13,6 +13,14 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
     public class InsertOoOResponse : be.belvilio.draratro.commons.protocol.v1.ResponseType, java.io.Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
+
+        public InsertOoOResponse()
+        {
+        }
+
+        protected InsertOoOResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
         [javax.xml.bind.annotation.XmlElement(name = "Substitute")]
         protected internal global::java.util.List substitutes;
 

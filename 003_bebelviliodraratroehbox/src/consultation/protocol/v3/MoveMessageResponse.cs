@@ -12,6 +12,14 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
     public class MoveMessageResponse : be.belvilio.draratro.commons.protocol.v1.ResponseType, java.io.Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
+
+        public MoveMessageResponse()
+        {
+        }
+
+        protected MoveMessageResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
         [javax.xml.bind.annotation.XmlElement(name = "MessageId")]
         protected internal global::java.util.List messageIds;
 

@@ -39,6 +39,10 @@ namespace be.belvilio.draratro.ehbox.publication.protocol.v3
         // compatible.
         private const long serialVersionUID = (long)1L;
 
+        protected Recipient(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+
 		// Needed by JAXB to create the instance during unmarshalling.
 		public Recipient()
 		{

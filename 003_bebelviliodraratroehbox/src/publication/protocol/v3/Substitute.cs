@@ -33,6 +33,10 @@ namespace be.belvilio.draratro.ehbox.publication.protocol.v3
         /// </summary>
         private const long serialVersionUID = (long)1L;
 
+        protected Substitute(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+
 		/// <summary>
 		/// The class adds no fields. It exists to give the anonymous Substitute element its own
 		/// Java type for JAXB.
