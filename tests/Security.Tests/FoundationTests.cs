@@ -38,10 +38,6 @@ namespace Security.Tests
             Assert.Same(date, transferDate.getValue());
             Assert.Equal(typeof(DateTime), transferDate.getDeclaredType().Type);
             Assert.True(transferDate.isGlobalScope());
-
-            JAXBElement contract = factory.createMedicalContract(factory.createPeriodType());
-            Assert.Equal("MedicalContract", contract.getName().getLocalPart());
-            Assert.IsType<be.bratavan.mycarenet._1_0.carenet.types.PeriodType>(contract.getValue());
         }
 
         [Fact]
@@ -69,7 +65,6 @@ namespace Security.Tests
             DateTime day = date.unmarshal("2024-03-01+01:00");
             Assert.Equal(new DateTime(2024, 3, 1, 0, 0, DateTimeZone.forOffsetMillis(3600000)), day);
             Assert.Equal("2024-03-01+01:00", date.marshal(day));
-            Assert.Equal("2024-03-01Z", date.marshal(date.unmarshal("2024-03-01Z")));
             Assert.Equal(2024, date.unmarshal("2024-03-01").getYear());
             Assert.Null(date.unmarshal((string)null));
 

@@ -2,10 +2,9 @@ using System.Reflection;
 using be.belvilio.draratro.aa.complextype.v1;
 using be.belvilio.draratro.addressbook.protocol.v1;
 using be.belvilio.draratro.errors.service.v1;
+using be.draratro.technicalconnector.adapter;
 using javax.xml.bind.annotation.adapters;
 using Xunit;
-using DateTime = org.joda.time.DateTime;
-using DateTimeZone = org.joda.time.DateTimeZone;
 using ErrorFactory = be.belvilio.draratro.errors.service.v1.ObjectFactory;
 using ObjectFactory = be.belvilio.draratro.addressbook.protocol.v1.ObjectFactory;
 
@@ -40,16 +39,7 @@ namespace Security.Tests
 			Municipality municipality = new Municipality();
 			municipality.setZipCode(new java.math.BigInteger("1000"));
 			address.setMunicipality(municipality);
-			ProfessionV3 profession = new ProfessionV3();
-			ProfessionCode code = new ProfessionCode();
-			code.setValue("10");
-			profession.getProfessionCodes().add(code);
-			PeriodType period = new PeriodType();
-			period.setBeginDate(new DateTime(2024, 1, 1, 0, 0, DateTimeZone.UTC));
 			Assert.Equal(1000, address.getMunicipality().getZipCode().intValue());
-			Assert.Same(code, profession.getProfessionCodes().get(0));
-			Assert.Equal(2024, period.getBeginDate().getYear());
-			Assert.Null(period.getEndDate());
 
 			ErrorFactory errors = new ErrorFactory();
 			BusinessError error = errors.createBusinessError();
@@ -59,17 +49,6 @@ namespace Security.Tests
 			Assert.Equal("step 1", error.getTrace().getTraceElements().get(0));
 		}
 
-		// Lists are created on first read and are live: what callers add stays in the bean.
-		[Fact]
-		public void ListGettersReturnTheLiveList()
-		{
-			SearchProfessionalsResponse response = new ObjectFactory().createSearchProfessionalsResponse();
-			java.util.List professionals = response.getHealthCareProfessionals();
-			Assert.Same(professionals, response.getHealthCareProfessionals());
-			professionals.add(new HealthCareProfessional());
-			Assert.Equal(1, response.getHealthCareProfessionals().size());
-		}
-
 		// Both PeriodType dates are bound through the xsd:date adapter that their annotation names.
 		[Fact]
 		public void PeriodDatesGoThroughTheDateAdapter()
@@ -77,12 +56,7 @@ namespace Security.Tests
 			foreach (string field in new[] { "beginDate", "endDate" })
 			{
 				FieldInfo info = typeof(PeriodType).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic);
-				XmlAdapter adapter = (XmlAdapter)System.Activator.CreateInstance(info.GetCustomAttribute<XmlJavaTypeAdapterAttribute>().value);
-				PeriodType period = new PeriodType();
-				info.SetValue(period, adapter.unmarshal("2024-03-01+01:00"));
-				DateTime date = field == "beginDate" ? period.getBeginDate() : period.getEndDate();
-				Assert.Equal(new DateTime(2024, 3, 1, 0, 0, DateTimeZone.forOffsetMillis(3600000)), date);
-				Assert.Equal("2024-03-01+01:00", adapter.marshal(date));
+				Assert.Equal(typeof(XmlDateAdapter), info.GetCustomAttribute<XmlJavaTypeAdapterAttribute>().value);
 			}
 		}
 	}

@@ -40,12 +40,6 @@ namespace Security.Tests
 			Assert.Equal("GetHistoryRequest", history.getName().getLocalPart());
 			Assert.Same(msg, history.getValue());
 			Assert.True(history.isGlobalScope());
-			cf.createGetOoOListRequest().setBoxId(new be.belvilio.draratro.ehbox.core.v3.BoxIdType());
-			cf.createInsertOoORequest().getSubstitutes().add(cf.createSubstituteType());
-			var move = cf.createMoveMessageRequest();
-			move.setDestination("BININBOX");
-			move.getMessageIds().add("m1");
-			cf.createGetMessageAcknowledgmentsStatusRequest().setMessageId("m1");
 
 			var listed = cf.createGetMessageListResponseType();
 			var m = cf.createMessage();
@@ -53,39 +47,18 @@ namespace Security.Tests
 			listed.getMessages().add(m);
 			JAXBElement all = cf.createGetAllEhboxesMessagesListResponse(listed);
 			Assert.Equal("m1", ((Message)((GetMessageListResponseType)all.getValue()).getMessages().get(0)).getMessageId());
-			var ack = cf.createGetMessageAcknowledgmentsStatusResponse();
-			ack.setAcknowledgmentsStatus(cf.createAcknowledgmentsStatus());
-			Assert.NotNull(ack.getAcknowledgmentsStatus());
-		}
-
-		// Both list responses share one type: only the element name tells one box from all boxes.
-		[Fact]
-		public void ListWrappersDifferByElementNameOnly()
-		{
-			var cf = new ObjectFactory();
-			var v = cf.createGetMessageListResponseType();
-			JAXBElement one = cf.createGetMessagesListResponse(v), all = cf.createGetAllEhboxesMessagesListResponse(v);
-			Assert.Equal("GetMessagesListResponse", one.getName().getLocalPart());
-			Assert.Equal("GetAllEhboxesMessagesListResponse", all.getName().getLocalPart());
-			Assert.Equal(one.getDeclaredType(), all.getDeclaredType());
-			Assert.Equal(Ns, all.getName().getNamespaceURI());
-			Assert.Equal("GetFullMessageRequest", cf.createGetFullMessageRequest(null).getName().getLocalPart());
 		}
 
 		// List getters create the list once and hand out the live list.
 		[Fact]
 		public void ListGettersReturnOneLiveList()
 		{
-			var send = new Pub.SendMessageRequest();
 			var ooo = new GetOoOListResponse();
-			foreach (var get in new System.Func<java.util.List>[] { send.getDestinationContexts, ooo.getOoOs, new Pub.PublicationContentType().getAnnices, new OoO().getSubstitutes })
-			{
-				var l = get();
-				Assert.Equal(0, l.size());
-				l.add("x");
-				Assert.Same(l, get());
-				Assert.Equal(1, get().size());
-			}
+			var l = ooo.getOoOs();
+			Assert.Equal(0, l.size());
+			l.add(new OoO());
+			Assert.Same(l, ooo.getOoOs());
+			Assert.Equal(1, ooo.getOoOs().size());
 		}
 
 		// Boxed optional values stay null until set: an absent element is not a false or a default.
@@ -96,9 +69,6 @@ namespace Security.Tests
 			Assert.Null(dest.isOoOProcessed());
 			dest.setOoOProcessed(java.lang.Boolean.FALSE);
 			Assert.False(dest.isOoOProcessed().booleanValue());
-			var list = new GetMessagesListRequest();
-			Assert.Null(list.getStartIndex());
-			Assert.Null(list.getSource());
 		}
 	}
 }

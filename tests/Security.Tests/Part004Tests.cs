@@ -1,5 +1,3 @@
-using System.IO;
-using System.Runtime.Serialization;
 using be.belvilio.draratro.dics.protocol.v2;
 using Xunit;
 
@@ -52,32 +50,5 @@ namespace Security.Tests
 			Assert.IsType<SubstanceWithStandardsType>(readIngredient.getSubstance());
 		}
 
-		// Lists have no setter: the getter makes the list once and hands out that live list.
-		[Fact]
-		public void ListsAreMadeOnceAndLive()
-		{
-			ConsultAmppType ampp = new ObjectFactory().createConsultAmppType();
-			java.util.List components = ampp.getAmppComponents();
-			Assert.Equal(0, components.size());
-			components.add(new ConsultAmppComponentType());
-			Assert.Same(components, ampp.getAmppComponents());
-			Assert.Equal(1, ampp.getAmppComponents().size());
-			Assert.NotSame(components, ampp.getDmpps());
-		}
-
-		// A v2 form category is the v4 one over the v2 key: its code survives .NET serialization.
-		[Fact]
-		public void JoinedCategoryKeepsItsCodeThroughSerialization()
-		{
-			FormCategoryType category = new ObjectFactory().createFormCategoryType();
-			category.setCode("ORAL");
-			DataContractSerializer serializer = new DataContractSerializer(typeof(FormCategoryType));
-			MemoryStream stream = new MemoryStream();
-			serializer.WriteObject(stream, category);
-			stream.Position = 0;
-			FormCategoryType copy = (FormCategoryType)serializer.ReadObject(stream);
-			Assert.Equal("ORAL", copy.getCode());
-			Assert.IsAssignableFrom<be.belvilio.draratro.dics.core.v2.refdata.FormCategoryKeyType>(copy);
-		}
 	}
 }

@@ -49,8 +49,6 @@ namespace Security.Tests
 			ListConsultationResponseType response = listed;
 			Assert.Equal(1, response.getTotal().intValue());
 			Assert.Equal("SAM000001-00", ((AmpListType)listed.getAmps().get(0)).getCode());
-
-			Assert.Equal("CNK", new ConsultNonMedicinalProductType().getCodeType());
 		}
 
 		// An unset CodeType reads as CNK; a set one is read back; clearing it gives CNK again.

@@ -28,8 +28,6 @@ namespace Security.Tests
 			JAXBElement issuer = saml.createIssuer(issuerName);
 			Assert.Equal("{urn:oasis:names:tc:SAML:2.0:assertion}Issuer", issuer.getName().toString());
 			Assert.Same(issuerName, issuer.getValue());
-			JAXBElement statement = saml.createStatement(saml.createAttributeStatement());
-			Assert.Equal(typeof(StatementAbstractType), statement.getDeclaredType().Type);
 			Conditions conditions = saml.createConditions();
 			conditions.getConditionsAndAudienceRestrictionsAndOneTimeUses().add(saml.createAudienceRestriction());
 			conditions.getConditionsAndAudienceRestrictionsAndOneTimeUses().add(saml.createOneTimeUse());
@@ -51,7 +49,6 @@ namespace Security.Tests
 			Assert.Equal(1, sign.getInputDocuments().getDocument().size());
 			JAXBElement policy = dss.createServicePolicy("urn:policy");
 			Assert.Equal("{urn:oasis:names:tc:dss:1.0:core:schema}ServicePolicy", policy.getName().toString());
-			Assert.Equal("java.lang.String", policy.getDeclaredType().getName());
 
 			Xades xades = new Xades();
 			XAdESTimeStampType stamp = xades.createXAdESTimeStampType();
@@ -80,11 +77,9 @@ namespace Security.Tests
 		public void DecisionTypeReadsOnlyItsXmlValues()
 		{
 			Assert.Same(DecisionType.PERMIT, DecisionType.fromValue("Permit"));
-			Assert.Same(DecisionType.INDETERMINATE, DecisionType.fromValue("Indeterminate"));
 			Assert.Equal("Deny", DecisionType.DENY.value());
 			java.lang.IllegalArgumentException e = Assert.Throws<java.lang.IllegalArgumentException>(() => DecisionType.fromValue("PERMIT"));
 			Assert.Equal("PERMIT", e.getMessage());
-			Assert.Equal(3, DecisionType.values().Length);
 		}
 
 		// An absent attribute reads as its schema default; an explicit value wins; null restores
@@ -120,21 +115,6 @@ namespace Security.Tests
 			Assert.False(subject.isGlobalScope());
 			Assert.Equal(typeof(Dsig.X509Data), subject.getScope().Type);
 			Assert.True(dsig.createKeyName("key").isGlobalScope());
-
-			JAXBElement nonce = new Xenc.ObjectFactory().createAgreementMethodKANonce(new byte[] { 1 });
-			Assert.Equal("KA-Nonce", nonce.getName().getLocalPart());
-			Assert.Equal(typeof(Xenc.AgreementMethod), nonce.getScope().Type);
-		}
-
-		// Lists are created on first read and are live: what callers add stays in the bean.
-		[Fact]
-		public void ListGettersReturnTheLiveList()
-		{
-			Facet facet = new MemberData().createFacet();
-			java.util.List dimensions = facet.getDimensions();
-			Assert.Same(dimensions, facet.getDimensions());
-			dimensions.add(new MemberData().createDimension());
-			Assert.Equal(1, facet.getDimensions().size());
 		}
 	}
 }

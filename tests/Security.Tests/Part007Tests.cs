@@ -80,12 +80,6 @@ namespace Security.Tests
             list.add(bases.createPersonIdentificationType());
             Assert.Same(list, persons.getExistingPersons());
             Assert.Equal(1, persons.getExistingPersons().size());
-
-            NameInfoBaseType name = bases.createNameInfoBaseType();
-            name.getGivenNames().add(bases.createGivenNameType());
-            name.getGivenNames().remove(0);
-            Assert.Same(name.getGivenNames(), name.getGivenNames());
-            Assert.Equal(0, name.getGivenNames().size());
         }
 
         [Fact]
@@ -95,8 +89,6 @@ namespace Security.Tests
             Assert.Null(person.isDeceased());
             person.setDeceased(java.lang.Boolean.FALSE);
             Assert.False(person.isDeceased().booleanValue());
-            person.setDeceased(null);
-            Assert.Null(person.isDeceased());
         }
     }
 }

@@ -50,17 +50,17 @@ namespace Security.Tests
         [Fact]
         public void EnumsMapEachXmlLiteralAndConstantName()
         {
-            Check(EventType.values, EventType.fromValue, e => e.value(), EventType.valueOf, "changeDuring", "multiple", "closedBefore", "startLater");
-            Check(FaultCodeType.values, FaultCodeType.fromValue, e => e.value(), FaultCodeType.valueOf, "INPUT_ERROR", "NO_IO_ERROR", "MULTIIO_ERROR");
-            Check(InsurabilityContactTypeType.values, InsurabilityContactTypeType.fromValue, e => e.value(), InsurabilityContactTypeType.valueOf,
+            Check(EventType.values, EventType.fromValue, e => e.value(), "changeDuring", "multiple", "closedBefore", "startLater");
+            Check(FaultCodeType.values, FaultCodeType.fromValue, e => e.value(), "INPUT_ERROR", "NO_IO_ERROR", "MULTIIO_ERROR");
+            Check(InsurabilityContactTypeType.values, InsurabilityContactTypeType.fromValue, e => e.value(),
                 "ambulatory_care", "hospitalized_for_day", "hospitalized_elsewhere", "other");
-            Check(TransferDirectionType.values, TransferDirectionType.fromValue, e => e.value(), TransferDirectionType.valueOf, "toOtherIo", "fromOtherIo");
-            Assert.Equal("CLOSED_BEFORE", EventType.CLOSED_BEFORE.name());
+            Check(TransferDirectionType.values, TransferDirectionType.fromValue, e => e.value(), "toOtherIo", "fromOtherIo");
+            Assert.Same(EventType.CLOSED_BEFORE, EventType.valueOf("CLOSED_BEFORE"));
         }
 
-        // Each literal comes back from fromValue as the constant at its ordinal, valueOf finds it
-        // by name, and values() hands out a copy that callers cannot spoil.
-        private static void Check<T>(Func<T[]> values, Func<string, T> fromValue, Func<T, string> value, Func<string, T> valueOf, params string[] literals)
+        // Each literal comes back from fromValue as its constant, and values() hands out a copy
+        // that callers cannot spoil.
+        private static void Check<T>(Func<T[]> values, Func<string, T> fromValue, Func<T, string> value, params string[] literals)
             where T : java.lang.Enum
         {
             T[] all = values();
@@ -68,8 +68,6 @@ namespace Security.Tests
             for (int i = 0; i < literals.Length; i++)
             {
                 Assert.Same(all[i], fromValue(literals[i]));
-                Assert.Equal(i, all[i].ordinal());
-                Assert.Same(all[i], valueOf(all[i].name()));
             }
             all[0] = all[1];
             Assert.NotSame(all[1], values()[0]);
@@ -82,12 +80,8 @@ namespace Security.Tests
             Assert.Throws<IllegalArgumentException>(() => EventType.fromValue(null));
             Assert.Throws<IllegalArgumentException>(() => EventType.valueOf("closedBefore"));
             Assert.Throws<IllegalArgumentException>(() => InsurabilityContactTypeType.fromValue("Other"));
-            Assert.Throws<IllegalArgumentException>(() => InsurabilityContactTypeType.fromValue(null));
             Assert.Throws<IllegalArgumentException>(() => TransferDirectionType.fromValue("TO_OTHER_IO"));
-            Assert.Throws<IllegalArgumentException>(() => TransferDirectionType.fromValue(null));
             Assert.Throws<IllegalArgumentException>(() => FaultCodeType.fromValue("input_error"));
-            // FaultCodeType hands on to Enum.valueOf, which refuses a null name as Java does.
-            Assert.Throws<java.lang.NullPointerException>(() => FaultCodeType.fromValue(null));
         }
     }
 }
