@@ -1,20 +1,16 @@
-// Stand-in for commons-eid (be.fedict.commons.eid): the eID card's files read through the eID
-// middleware's PKCS#11 library, where they are data objects labelled DATA_FILE (identity),
-// ADDRESS_FILE and PHOTO_FILE; the library is the one the system property beid.pkcs11.library
-// names. TlvParser fills consumer.Identity / consumer.Address from a file's tag-length-value
-// records: a tag byte, a length in 7-bit groups (high bit: another group follows), the value.
-// Identity tags: 1 card number, 2 chip number (raw, read as hex), 3 / 4 card validity begin / end
-// (dd.MM.yyyy), 5 delivery municipality, 6 national number, 7 name, 8 first name, 9 middle name,
-// 10 nationality, 11 place of birth, 12 date of birth (dd MMM yyyy, French, Dutch or German month),
-// 13 gender (M; F, V or W), 14 noble condition, 15 document type, 16 special status, 17 photo
-// digest (raw), 18 duplicate, 19 special organisation (codes below). Address tags: 1 street and
-// number, 2 zip, 3 municipality. Text is UTF-8; dates are midnight UTC.
+// Stand-in for commons-eid (be.fedict.commons.eid): the eID card's identity, address and photo
+// files, read from the card's PKCS#11 token, where each file is a data object labelled with its
+// FileType's name. The identity and address files use the stand-in's own plain encoding, not the
+// card's: UTF-8 lines "field=value", field being a field of consumer.Identity / consumer.Address,
+// a date written yyyy-MM-dd (midnight UTC), an enum as its constant's name, bytes in hex.
+// TlvParser.parse fills a new Identity or Address from such a file.
+#pragma warning disable CS0649 // the fields are set by TlvParser
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Text;
-using be.fedict.commons.eid.consumer.tlv;
 using Net.Pkcs11Interop.Common;
 using Net.Pkcs11Interop.HighLevelAPI;
 
@@ -22,19 +18,9 @@ namespace be.fedict.commons.eid.client
 {
 	public sealed class FileType : global::java.lang.Enum
 	{
-		public static readonly FileType Identity = new FileType("Identity", 0, "DATA_FILE");
-		public static readonly FileType Address = new FileType("Address", 1, "ADDRESS_FILE");
-		public static readonly FileType Photo = new FileType("Photo", 2, "PHOTO_FILE");
+		public static readonly FileType Identity = new FileType("Identity", 0), Address = new FileType("Address", 1), Photo = new FileType("Photo", 2);
 
-		private FileType(string name, int ordinal, string label) : base(name, ordinal)
-		{
-			Label = label;
-		}
-
-		/// <summary>The label of the middleware's data object that holds the file.</summary>
-		internal string Label { get; }
-
-		public static FileType[] values() => new[] { Identity, Address, Photo };
+		private FileType(string name, int ordinal) : base(name, ordinal) { }
 	}
 
 	/// <summary>An eID card in a slot of the middleware's PKCS#11 library.</summary>
@@ -42,23 +28,19 @@ namespace be.fedict.commons.eid.client
 	{
 		private readonly ISlot slot;
 
-		protected BeIDCard()
-		{
-		}
-
 		internal BeIDCard(ISlot slot)
 		{
 			this.slot = slot;
 		}
 
 		/// <summary>The file's bytes; IOException when the card does not hold it.</summary>
-		public virtual byte[] readFile(FileType fileType)
+		public byte[] readFile(FileType fileType)
 		{
 			try
 			{
 				using ISession session = slot.OpenSession(SessionType.ReadOnly);
 				var attributes = session.Factories.ObjectAttributeFactory;
-				IObjectHandle file = session.FindAllObjects(new List<IObjectAttribute> { attributes.Create(CKA.CKA_CLASS, CKO.CKO_DATA), attributes.Create(CKA.CKA_LABEL, fileType.Label) }).FirstOrDefault()
+				IObjectHandle file = session.FindAllObjects(new List<IObjectAttribute> { attributes.Create(CKA.CKA_CLASS, CKO.CKO_DATA), attributes.Create(CKA.CKA_LABEL, fileType.name()) }).FirstOrDefault()
 					?? throw new global::java.io.IOException("File " + fileType.name() + " not on the card");
 				return session.GetAttributeValue(file, new List<CKA> { CKA.CKA_VALUE })[0].GetValueAsByteArray();
 			}
@@ -68,124 +50,55 @@ namespace be.fedict.commons.eid.client
 			}
 		}
 	}
-
-	public class BeIDCards : global::java.lang.Object
-	{
-		/// <summary>The card in the first slot holding an initialised token; IllegalStateException when there is none.</summary>
-		public virtual BeIDCard getOneBeIDCard()
-		{
-			string library = global::java.lang.System.getProperty("beid.pkcs11.library") ?? throw new global::java.lang.IllegalStateException("No eID middleware configured (beid.pkcs11.library)");
-			ISlot slot = global::Net.Sf.Pkcs11.Pkcs11Libraries.Load(library).GetSlotList(SlotsType.WithTokenPresent).FirstOrDefault(s => s.GetTokenInfo().TokenFlags.TokenInitialized)
-				?? throw new global::java.lang.IllegalStateException("No eID card present");
-			return new BeIDCard(slot);
-		}
-	}
 }
 
 namespace be.fedict.commons.eid.consumer
 {
-	/// <summary>A card value's enum constant, found by the code the card writes.</summary>
-	public abstract class CodedEnum : global::java.lang.Enum
+	public sealed class Gender : global::java.lang.Enum
 	{
-		private readonly string[] codes;
+		public static readonly Gender MALE = new Gender("MALE", 0), FEMALE = new Gender("FEMALE", 1);
 
-		protected CodedEnum(string name, int ordinal, params string[] codes) : base(name, ordinal)
-		{
-			this.codes = codes;
-		}
-
-		internal static T Of<T>(T[] values, byte[] value) where T : CodedEnum
-		{
-			string code = Encoding.UTF8.GetString(value).Trim();
-			return values.FirstOrDefault(v => v.codes.Contains(code)) ?? throw new global::java.lang.IllegalArgumentException("Unknown " + typeof(T).Name + " code: " + code);
-		}
+		private Gender(string name, int ordinal) : base(name, ordinal) { }
 	}
 
-	public sealed class Gender : CodedEnum
+	public sealed class DocumentType : global::java.lang.Enum
 	{
-		public static readonly Gender MALE = new Gender("MALE", 0, "M");
-		public static readonly Gender FEMALE = new Gender("FEMALE", 1, "F", "V", "W");
+		public static readonly DocumentType BELGIAN_CITIZEN = new DocumentType("BELGIAN_CITIZEN", 0), KIDS_CARD = new DocumentType("KIDS_CARD", 1),
+			BOOTSTRAP_CARD = new DocumentType("BOOTSTRAP_CARD", 2), HABILITATION_CARD = new DocumentType("HABILITATION_CARD", 3),
+			LEGAL_CERTIFICATE_CARD_PERSON = new DocumentType("LEGAL_CERTIFICATE_CARD_PERSON", 4), LEGAL_CERTIFICATE_CARD_ESTABLISHMENT = new DocumentType("LEGAL_CERTIFICATE_CARD_ESTABLISHMENT", 5),
+			FOREIGNER_CARD_CLASS_A = new DocumentType("FOREIGNER_CARD_CLASS_A", 6), FOREIGNER_CARD_CLASS_B = new DocumentType("FOREIGNER_CARD_CLASS_B", 7),
+			FOREIGNER_CARD_CLASS_C = new DocumentType("FOREIGNER_CARD_CLASS_C", 8), FOREIGNER_CARD_CLASS_D = new DocumentType("FOREIGNER_CARD_CLASS_D", 9),
+			FOREIGNER_CARD_CLASS_EI = new DocumentType("FOREIGNER_CARD_CLASS_EI", 10), FOREIGNER_CARD_CLASS_EII = new DocumentType("FOREIGNER_CARD_CLASS_EII", 11),
+			FOREIGNER_CARD_CLASS_F = new DocumentType("FOREIGNER_CARD_CLASS_F", 12), FOREIGNER_CARD_CLASS_G = new DocumentType("FOREIGNER_CARD_CLASS_G", 13),
+			FOREIGNER_CARD_CLASS_H = new DocumentType("FOREIGNER_CARD_CLASS_H", 14), FOREIGNER_CARD_CLASS_I = new DocumentType("FOREIGNER_CARD_CLASS_I", 15),
+			FOREIGNER_CARD_CLASS_J = new DocumentType("FOREIGNER_CARD_CLASS_J", 16), FOREIGNER_CARD_CLASS_K = new DocumentType("FOREIGNER_CARD_CLASS_K", 17),
+			TEMP_DOC_BELGIAN_PEB = new DocumentType("TEMP_DOC_BELGIAN_PEB", 18), TEMP_DOC_BELGIAN_P_OVER18 = new DocumentType("TEMP_DOC_BELGIAN_P_OVER18", 19),
+			TEMP_DOC_BELGIAN_P_UNDER18 = new DocumentType("TEMP_DOC_BELGIAN_P_UNDER18", 20), TEMP_DOC_FOREIGNER = new DocumentType("TEMP_DOC_FOREIGNER", 21),
+			TEMP_DOC_HABILITATION = new DocumentType("TEMP_DOC_HABILITATION", 22), TEMP_DOC_LEGAL_CERT_PERSON = new DocumentType("TEMP_DOC_LEGAL_CERT_PERSON", 23),
+			TEMP_DOC_LEGAL_CERT_ESTABLISHMENT = new DocumentType("TEMP_DOC_LEGAL_CERT_ESTABLISHMENT", 24), TEMP_DOC_BELGIAN_MINOR_UNDER12 = new DocumentType("TEMP_DOC_BELGIAN_MINOR_UNDER12", 25),
+			TEMP_DOC_BELGIAN_CITIZEN = new DocumentType("TEMP_DOC_BELGIAN_CITIZEN", 26), TEMP_DOC_FOREIGNER_UNDER12 = new DocumentType("TEMP_DOC_FOREIGNER_UNDER12", 27),
+			TEMP_DOC_HABILITATION_UNDER12 = new DocumentType("TEMP_DOC_HABILITATION_UNDER12", 28), TEMP_DOC_LEGAL_CERT_PERSON_UNDER12 = new DocumentType("TEMP_DOC_LEGAL_CERT_PERSON_UNDER12", 29);
 
-		private Gender(string name, int ordinal, params string[] codes) : base(name, ordinal, codes) { }
-
-		public static Gender[] values() => new[] { MALE, FEMALE };
+		private DocumentType(string name, int ordinal) : base(name, ordinal) { }
 	}
 
-	public sealed class DocumentType : CodedEnum
+	public sealed class SpecialStatus : global::java.lang.Enum
 	{
-		private static readonly List<DocumentType> all = new List<DocumentType>();
-		public static readonly DocumentType BELGIAN_CITIZEN = New("BELGIAN_CITIZEN", "1");
-		public static readonly DocumentType KIDS_CARD = New("KIDS_CARD", "6");
-		public static readonly DocumentType BOOTSTRAP_CARD = New("BOOTSTRAP_CARD", "7");
-		public static readonly DocumentType HABILITATION_CARD = New("HABILITATION_CARD", "8");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_A = New("FOREIGNER_CARD_CLASS_A", "11");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_B = New("FOREIGNER_CARD_CLASS_B", "12");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_C = New("FOREIGNER_CARD_CLASS_C", "13");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_D = New("FOREIGNER_CARD_CLASS_D", "14");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_EI = New("FOREIGNER_CARD_CLASS_EI", "15");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_EII = New("FOREIGNER_CARD_CLASS_EII", "16");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_F = New("FOREIGNER_CARD_CLASS_F", "17");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_G = New("FOREIGNER_CARD_CLASS_G", "18");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_H = New("FOREIGNER_CARD_CLASS_H", "19");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_I = New("FOREIGNER_CARD_CLASS_I", "20");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_J = New("FOREIGNER_CARD_CLASS_J", "21");
-		public static readonly DocumentType FOREIGNER_CARD_CLASS_K = New("FOREIGNER_CARD_CLASS_K", "22");
-		public static readonly DocumentType LEGAL_CERTIFICATE_CARD_PERSON = New("LEGAL_CERTIFICATE_CARD_PERSON", "23");
-		public static readonly DocumentType LEGAL_CERTIFICATE_CARD_ESTABLISHMENT = New("LEGAL_CERTIFICATE_CARD_ESTABLISHMENT", "24");
-		public static readonly DocumentType TEMP_DOC_BELGIAN_PEB = New("TEMP_DOC_BELGIAN_PEB", "31");
-		public static readonly DocumentType TEMP_DOC_BELGIAN_P_OVER18 = New("TEMP_DOC_BELGIAN_P_OVER18", "32");
-		public static readonly DocumentType TEMP_DOC_BELGIAN_P_UNDER18 = New("TEMP_DOC_BELGIAN_P_UNDER18", "33");
-		public static readonly DocumentType TEMP_DOC_FOREIGNER = New("TEMP_DOC_FOREIGNER", "34");
-		public static readonly DocumentType TEMP_DOC_HABILITATION = New("TEMP_DOC_HABILITATION", "35");
-		public static readonly DocumentType TEMP_DOC_LEGAL_CERT_PERSON = New("TEMP_DOC_LEGAL_CERT_PERSON", "36");
-		public static readonly DocumentType TEMP_DOC_LEGAL_CERT_ESTABLISHMENT = New("TEMP_DOC_LEGAL_CERT_ESTABLISHMENT", "37");
-		public static readonly DocumentType TEMP_DOC_BELGIAN_MINOR_UNDER12 = New("TEMP_DOC_BELGIAN_MINOR_UNDER12", "38");
-		public static readonly DocumentType TEMP_DOC_BELGIAN_CITIZEN = New("TEMP_DOC_BELGIAN_CITIZEN", "39");
-		public static readonly DocumentType TEMP_DOC_FOREIGNER_UNDER12 = New("TEMP_DOC_FOREIGNER_UNDER12", "40");
-		public static readonly DocumentType TEMP_DOC_HABILITATION_UNDER12 = New("TEMP_DOC_HABILITATION_UNDER12", "41");
-		public static readonly DocumentType TEMP_DOC_LEGAL_CERT_PERSON_UNDER12 = New("TEMP_DOC_LEGAL_CERT_PERSON_UNDER12", "42");
+		public static readonly SpecialStatus NONE = new SpecialStatus("NONE", 0), WHITE_CANE = new SpecialStatus("WHITE_CANE", 1), EXTENDED_MINORITY = new SpecialStatus("EXTENDED_MINORITY", 2),
+			YELLOW_CANE = new SpecialStatus("YELLOW_CANE", 3), RED_CROSS = new SpecialStatus("RED_CROSS", 4), UNREACHABLE = new SpecialStatus("UNREACHABLE", 5);
 
-		private DocumentType(string name, int ordinal, string code) : base(name, ordinal, code) { }
-
-		private static DocumentType New(string name, string code)
-		{
-			DocumentType type = new DocumentType(name, all.Count, code);
-			all.Add(type);
-			return type;
-		}
-
-		public static DocumentType[] values() => all.ToArray();
+		private SpecialStatus(string name, int ordinal) : base(name, ordinal) { }
 	}
 
-	public sealed class SpecialStatus : CodedEnum
+	public sealed class SpecialOrganisation : global::java.lang.Enum
 	{
-		public static readonly SpecialStatus NONE = new SpecialStatus("NONE", 0, "0");
-		public static readonly SpecialStatus WHITE_CANE = new SpecialStatus("WHITE_CANE", 1, "1");
-		public static readonly SpecialStatus EXTENDED_MINORITY = new SpecialStatus("EXTENDED_MINORITY", 2, "2");
-		public static readonly SpecialStatus YELLOW_CANE = new SpecialStatus("YELLOW_CANE", 3, "4");
-		public static readonly SpecialStatus RED_CROSS = new SpecialStatus("RED_CROSS", 4, "8");
-		public static readonly SpecialStatus UNREACHABLE = new SpecialStatus("UNREACHABLE", 5, "16");
+		public static readonly SpecialOrganisation NONE = new SpecialOrganisation("NONE", 0), SHAPE = new SpecialOrganisation("SHAPE", 1), MINDEF = new SpecialOrganisation("MINDEF", 2),
+			SHAPE_MINDEF = new SpecialOrganisation("SHAPE_MINDEF", 3), SHAPE_VETO = new SpecialOrganisation("SHAPE_VETO", 4), SHAPE_UNSUBSCRIBED = new SpecialOrganisation("SHAPE_UNSUBSCRIBED", 5);
 
-		private SpecialStatus(string name, int ordinal, string code) : base(name, ordinal, code) { }
-
-		public static SpecialStatus[] values() => new[] { NONE, WHITE_CANE, EXTENDED_MINORITY, YELLOW_CANE, RED_CROSS, UNREACHABLE };
+		private SpecialOrganisation(string name, int ordinal) : base(name, ordinal) { }
 	}
 
-	public sealed class SpecialOrganisation : CodedEnum
-	{
-		public static readonly SpecialOrganisation NONE = new SpecialOrganisation("NONE", 0, "0", "");
-		public static readonly SpecialOrganisation SHAPE = new SpecialOrganisation("SHAPE", 1, "1");
-		public static readonly SpecialOrganisation MINDEF = new SpecialOrganisation("MINDEF", 2, "2");
-		public static readonly SpecialOrganisation SHAPE_MINDEF = new SpecialOrganisation("SHAPE_MINDEF", 3, "3");
-		public static readonly SpecialOrganisation SHAPE_VETO = new SpecialOrganisation("SHAPE_VETO", 4, "4");
-		public static readonly SpecialOrganisation SHAPE_UNSUBSCRIBED = new SpecialOrganisation("SHAPE_UNSUBSCRIBED", 5, "5");
-
-		private SpecialOrganisation(string name, int ordinal, params string[] codes) : base(name, ordinal, codes) { }
-
-		public static SpecialOrganisation[] values() => new[] { NONE, SHAPE, MINDEF, SHAPE_MINDEF, SHAPE_VETO, SHAPE_UNSUBSCRIBED };
-	}
-
-	public class Identity : global::java.lang.Object, TlvRecord
+	public class Identity : global::java.lang.Object
 	{
 		private string cardNumber, chipNumber, cardDeliveryMunicipality, nationalNumber, name, firstName, middleName, nationality, placeOfBirth, nobleCondition, duplicate;
 		private global::java.util.GregorianCalendar cardValidityDateBegin, cardValidityDateEnd, dateOfBirth;
@@ -194,34 +107,6 @@ namespace be.fedict.commons.eid.consumer
 		private SpecialStatus specialStatus;
 		private SpecialOrganisation specialOrganisation;
 		private byte[] photoDigest, data;
-
-		void TlvRecord.Set(int tag, byte[] value)
-		{
-			switch (tag)
-			{
-				case 1: cardNumber = TlvParser.Text(value); break;
-				case 2: chipNumber = Convert.ToHexString(value); break;
-				case 3: cardValidityDateBegin = TlvParser.Date(value); break;
-				case 4: cardValidityDateEnd = TlvParser.Date(value); break;
-				case 5: cardDeliveryMunicipality = TlvParser.Text(value); break;
-				case 6: nationalNumber = TlvParser.Text(value); break;
-				case 7: name = TlvParser.Text(value); break;
-				case 8: firstName = TlvParser.Text(value); break;
-				case 9: middleName = TlvParser.Text(value); break;
-				case 10: nationality = TlvParser.Text(value); break;
-				case 11: placeOfBirth = TlvParser.Text(value); break;
-				case 12: dateOfBirth = TlvParser.Date(value); break;
-				case 13: gender = CodedEnum.Of(Gender.values(), value); break;
-				case 14: nobleCondition = TlvParser.Text(value); break;
-				case 15: documentType = CodedEnum.Of(DocumentType.values(), value); break;
-				case 16: specialStatus = CodedEnum.Of(SpecialStatus.values(), value); break;
-				case 17: photoDigest = value; break;
-				case 18: duplicate = TlvParser.Text(value); break;
-				case 19: specialOrganisation = CodedEnum.Of(SpecialOrganisation.values(), value); break;
-			}
-		}
-
-		void TlvRecord.SetData(byte[] file) => data = file;
 
 		public string getCardNumber() => cardNumber;
 		public string getChipNumber() => chipNumber;
@@ -245,22 +130,10 @@ namespace be.fedict.commons.eid.consumer
 		public byte[] getData() => data;
 	}
 
-	public class Address : global::java.lang.Object, TlvRecord
+	public class Address : global::java.lang.Object
 	{
 		private string streetAndNumber, zip, municipality;
 		private byte[] data;
-
-		void TlvRecord.Set(int tag, byte[] value)
-		{
-			switch (tag)
-			{
-				case 1: streetAndNumber = TlvParser.Text(value); break;
-				case 2: zip = TlvParser.Text(value); break;
-				case 3: municipality = TlvParser.Text(value); break;
-			}
-		}
-
-		void TlvRecord.SetData(byte[] file) => data = file;
 
 		public string getStreetAndNumber() => streetAndNumber;
 		public string getZip() => zip;
@@ -271,73 +144,48 @@ namespace be.fedict.commons.eid.consumer
 
 namespace be.fedict.commons.eid.consumer.tlv
 {
-	/// <summary>A class whose fields TlvParser fills, one record at a time.</summary>
-	internal interface TlvRecord
-	{
-		void Set(int tag, byte[] value);
-
-		void SetData(byte[] file);
-	}
-
 	public static class TlvParser
 	{
-		private static readonly string[][] Months =
-		{
-			new[] { "JAN" }, new[] { "FEV", "FEB" }, new[] { "MARS", "MAAR", "MÄR", "MAR" }, new[] { "AVR", "APR" }, new[] { "MAI", "MEI" }, new[] { "JUIN", "JUN" },
-			new[] { "JUIL", "JUL" }, new[] { "AOUT", "AOÛT", "AUG" }, new[] { "SEPT", "SEP" }, new[] { "OCT", "OKT" }, new[] { "NOV" }, new[] { "DEC", "DÉC", "DEZ" }
-		};
+		private const BindingFlags Fields = BindingFlags.NonPublic | BindingFlags.Instance;
 
-		/// <summary>A new object of the given class, filled from the file's records.</summary>
+		/// <summary>A new object of the given class, filled from the file's lines; IllegalArgumentException for an unreadable line.</summary>
 		public static object parse(byte[] file, global::java.lang.Class type)
 		{
-			TlvRecord record = (TlvRecord)type.newInstance();
-			for (int i = 0; i < file.Length;)
+			object record = type.newInstance();
+			foreach (string line in Encoding.UTF8.GetString(file).Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
 			{
-				int tag = file[i++];
-				int length = 0;
-				byte b;
-				do
+				int separator = line.IndexOf('=');
+				FieldInfo field = separator > 0 && line[..separator] != "data" ? record.GetType().GetField(line[..separator], Fields) : null;
+				if (field == null)
 				{
-					if (i >= file.Length)
-					{
-						throw new global::java.lang.IllegalArgumentException("Truncated length of record " + tag);
-					}
-					b = file[i++];
-					length = (length << 7) | (b & 0x7F);
+					throw new global::java.lang.IllegalArgumentException("Unreadable line: " + line);
 				}
-				while ((b & 0x80) != 0);
-				if (i + length > file.Length)
-				{
-					throw new global::java.lang.IllegalArgumentException("Truncated value of record " + tag);
-				}
-				record.Set(tag, file.AsSpan(i, length).ToArray());
-				i += length;
+				field.SetValue(record, Value(field.FieldType, line[(separator + 1)..]));
 			}
-			record.SetData(file);
+			record.GetType().GetField("data", Fields).SetValue(record, file);
 			return record;
 		}
 
-		internal static string Text(byte[] value) => Encoding.UTF8.GetString(value).Trim();
-
-		/// <summary>dd.MM.yyyy, or a birth date as dd MMM yyyy / dd.MMM.yyyy with a French, Dutch or German month.</summary>
-		internal static global::java.util.GregorianCalendar Date(byte[] value)
+		private static object Value(Type type, string value)
 		{
-			string[] parts = Text(value).Split(new[] { ' ', '.' }, StringSplitOptions.RemoveEmptyEntries);
-			int month = parts.Length == 3 ? Array.FindIndex(Months, names => names.Contains(parts[1].ToUpperInvariant())) + 1 : 0;
-			if (parts.Length != 3 || !int.TryParse(parts[0], out int day) || !int.TryParse(parts[2], out int year) || (month == 0 && !int.TryParse(parts[1], out month)))
-			{
-				throw new global::java.lang.IllegalArgumentException("Unreadable date: " + Text(value));
-			}
-			global::java.util.GregorianCalendar calendar = new global::java.util.GregorianCalendar(global::java.util.TimeZone.getTimeZone("UTC"));
 			try
 			{
-				calendar.setTimeInMillis(new DateTimeOffset(year, month, day, 0, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds());
+				if (type == typeof(byte[]))
+				{
+					return Convert.FromHexString(value);
+				}
+				if (type == typeof(global::java.util.GregorianCalendar))
+				{
+					global::java.util.GregorianCalendar calendar = new global::java.util.GregorianCalendar(global::java.util.TimeZone.getTimeZone("UTC"));
+					calendar.setTimeInMillis(DateTimeOffset.ParseExact(value, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal).ToUnixTimeMilliseconds());
+					return calendar;
+				}
 			}
-			catch (ArgumentOutOfRangeException)
+			catch (FormatException)
 			{
-				throw new global::java.lang.IllegalArgumentException("Unreadable date: " + Text(value));
+				throw new global::java.lang.IllegalArgumentException("Unreadable value: " + value);
 			}
-			return calendar;
+			return type == typeof(string) ? value : type.GetField(value, BindingFlags.Public | BindingFlags.Static)?.GetValue(null) ?? throw new global::java.lang.IllegalArgumentException("Unknown " + type.Name + ": " + value);
 		}
 	}
 }

@@ -8,9 +8,7 @@ namespace IKVM.Runtime
 	{
 		public enum MapFlags
 		{
-			None = 0,
-			NoRemapping = 1,
-			Unused = 2
+			None = 0
 		}
 
 		/// <summary>The exception as a T, .NET runtime faults turned into their Java twins; null when it is no T.</summary>
@@ -19,10 +17,6 @@ namespace IKVM.Runtime
 			if (x is T t)
 			{
 				return t;
-			}
-			if ((mode & MapFlags.NoRemapping) != 0)
-			{
-				return null;
 			}
 			Exception mapped = x switch
 			{

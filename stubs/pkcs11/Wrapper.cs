@@ -10,18 +10,8 @@ namespace Net.Sf.Pkcs11.Wrapper
 	/// <summary>A PKCS#11 function's return value (CK_RV).</summary>
 	public enum CKR : uint
 	{
-		OK = 0x00000000,
-		GENERAL_ERROR = 0x00000005,
-		FUNCTION_FAILED = 0x00000006,
 		PIN_INCORRECT = 0x000000A0,
-		PIN_INVALID = 0x000000A1,
-		PIN_LEN_RANGE = 0x000000A2,
-		PIN_EXPIRED = 0x000000A3,
-		PIN_LOCKED = 0x000000A4,
-		SESSION_READ_ONLY = 0x000000B5,
-		TOKEN_NOT_PRESENT = 0x000000E0,
-		TOKEN_NOT_RECOGNIZED = 0x000000E1,
-		USER_NOT_LOGGED_IN = 0x00000101
+		TOKEN_NOT_PRESENT = 0x000000E0
 	}
 
 	/// <summary>One attribute of an object template: its type and a pointer to its value.</summary>

@@ -19,8 +19,6 @@ namespace org.xml.sax
 
 	public interface Locator
 	{
-		string getPublicId();
-
 		string getSystemId();
 
 		int getLineNumber();
@@ -131,8 +129,6 @@ namespace org.xml.sax
 		public void setContentHandler(ContentHandler handler) { this.handler = handler; }
 
 		public ContentHandler getContentHandler() => handler;
-
-		public string getPublicId() => null;
 
 		public string getSystemId() => systemId;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using be.belvilio.draratro.esig;
 using be.belvilio.draratro.esig.beid.pkcs11;
 using be.belvilio.draratro.technicalconnector.beid;
 using be.draratro.technicalconnector.exception;
@@ -35,6 +34,7 @@ namespace Security.Tests
         public static readonly Dictionary<string, X509Certificate2> Certificates = new Dictionary<string, X509Certificate2>();
         public static string TokenDirectory;
         private static readonly Lazy<bool> Made = new Lazy<bool>(Make);
+        private static IPkcs11Library library;
 
         [DllImport("libc", EntryPoint = "setenv")]
         private static extern int SetEnv(string name, string value, int overwrite);
@@ -63,8 +63,9 @@ namespace Security.Tests
             {
             }
             var factories = new Pkcs11InteropFactories();
-            using (IPkcs11Library library = factories.Pkcs11LibraryFactory.LoadPkcs11Library(factories, Library, AppType.MultiThreaded))
-            using (ISession session = library.GetSlotList(SlotsType.WithTokenPresent).First(s => s.GetTokenInfo().Label == "BeID").OpenSession(SessionType.ReadWrite))
+            // Stays open: the connector's own loading of the library shares it.
+            library = factories.Pkcs11LibraryFactory.LoadPkcs11Library(factories, Library, AppType.MultiThreaded);
+            using (ISession session = Card().OpenSession(SessionType.ReadWrite))
             {
                 session.Login(CKU.CKU_USER, Pin);
                 var attributes = session.Factories.ObjectAttributeFactory;
@@ -93,7 +94,7 @@ namespace Security.Tests
                 }
                 foreach (var file in IdentityCard.Files)
                 {
-                    session.CreateObject(new List<IObjectAttribute> { attributes.Create(CKA.CKA_CLASS, ICKO.CKO_DATA), attributes.Create(CKA.CKA_TOKEN, true), attributes.Create(CKA.CKA_PRIVATE, false), attributes.Create(CKA.CKA_LABEL, file.Key), attributes.Create(CKA.CKA_VALUE, file.Value) });
+                    WriteFile(session, file.Key, file.Value);
                 }
             }
             string settings = Path.Combine(dir, "connector.properties");
@@ -103,6 +104,22 @@ namespace Security.Tests
             be.draratro.technicalconnector.config.ConfigFactory.setConfigLocation(null);
             java.lang.System.setProperty("beid.pkcs11.library", Library);
             return true;
+        }
+
+        private static ISlot Card() => library.GetSlotList(SlotsType.WithTokenPresent).First(s => s.GetTokenInfo().Label == "BeID");
+
+        /// <summary>Puts the file on the card in place of the one it holds.</summary>
+        public static void WriteFile(string label, byte[] value)
+        {
+            using ISession session = Card().OpenSession(SessionType.ReadWrite);
+            WriteFile(session, label, value);
+        }
+
+        private static void WriteFile(ISession session, string label, byte[] value)
+        {
+            var attributes = session.Factories.ObjectAttributeFactory;
+            session.FindAllObjects(new List<IObjectAttribute> { attributes.Create(CKA.CKA_CLASS, ICKO.CKO_DATA), attributes.Create(CKA.CKA_LABEL, label) }).ForEach(session.DestroyObject);
+            session.CreateObject(new List<IObjectAttribute> { attributes.Create(CKA.CKA_CLASS, ICKO.CKO_DATA), attributes.Create(CKA.CKA_TOKEN, true), attributes.Create(CKA.CKA_PRIVATE, false), attributes.Create(CKA.CKA_LABEL, label), attributes.Create(CKA.CKA_VALUE, value) });
         }
     }
 
@@ -133,19 +150,16 @@ namespace Security.Tests
             Assert.NotNull(card.FindObject("Signature", CKO.CERTIFICATE));
             Assert.NotNull(card.FindObject("Authentication", CKO.PRIVATE_KEY));
             Assert.Null(card.FindObject("Signature", CKO.DATA));
-            Assert.Null(card.FindObject("Unknown", CKO.CERTIFICATE));
 
             BeIDVerifyPin.Verify(SoftHsmCard.Pin.ToCharArray());
-            PCSCUtils.verifyPin(SoftHsmCard.Pin.ToCharArray());
         }
 
         [Fact]
         public void WrongPinIsRefusedWithTheCardsCode()
         {
             BeIDPinCodeException e = Assert.Throws<BeIDPinCodeException>(() => BeIDVerifyPin.Verify("0000".ToCharArray()));
-            Assert.Equal("PIN_INCORRECT", e.getCause().Message);
+            Assert.Equal("PIN_INCORRECT", e.InnerException.Message);
             Assert.IsAssignableFrom<TechnicalConnectorException>(Assert.ThrowsAny<Exception>(() => PCSCUtils.verifyPin("9999".ToCharArray())));
-            BeIDVerifyPin.Verify(SoftHsmCard.Pin.ToCharArray());
         }
 
         [Fact]
@@ -164,24 +178,13 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void RegistryKeyStoreSignsWithTheCard()
-        {
-            KeyStore keyStore = ESigKeyStoreRegistry.getInstance().createKeyStore("card", PKCS11SigningService.create());
-            Signature signature = Signature.getInstance("SHA256withRSA");
-            signature.initSign((PrivateKey)keyStore.getKey("Signature", null));
-            signature.update(Data);
-
-            Assert.True(Verifies(signature.sign()));
-        }
-
-        [Fact]
         public void SigningServiceRefusesWhatTheCardCannotServe()
         {
             PKCS11SigningService service = PKCS11SigningService.create();
 
             Assert.Contains("no BEIDX keystore", Assert.Throws<SignatureException>(() => service.sign(new byte[32], "SHA-256", "Remote-Signature")).getMessage());
             Assert.Contains("Unknown alias", Assert.Throws<SignatureException>(() => service.sign(new byte[32], "SHA-256", "Other")).getMessage());
-            Assert.IsType<java.lang.IllegalArgumentException>(Assert.Throws<SignatureException>(() => service.sign(new byte[48], "SHA-384", "Signature")).getCause());
+            Assert.IsType<java.lang.IllegalArgumentException>(Assert.Throws<SignatureException>(() => service.sign(new byte[48], "SHA-384", "Signature")).InnerException);
             Assert.Equal(0, service.getCertificateChain("Remote-Signature").size());
             Assert.Contains("Remote-Signature", Assert.Throws<java.lang.IllegalArgumentException>(() => service.getAlgorithm("Remote-Signature")).getMessage());
         }

@@ -94,7 +94,7 @@ namespace Security.Tests
             Tsa stranger = new Tsa("Unknown TSA");
             InvalidTimeStampException untrusted = Assert.Throws<InvalidTimeStampException>(() => validator.validateTimeStampToken(Content, stranger.Issue(Content)));
             Assert.Equal("Timestamp is not valid against any trusted TSA certificate", untrusted.getMessage());
-            Assert.IsType<org.bouncycastle.tsp.TSPValidationException>(untrusted.getCause());
+            Assert.IsType<org.bouncycastle.tsp.TSPValidationException>(untrusted.InnerException);
 
             EssCertIDv2 certId = new EssCertIDv2(DigestUtilities.CalculateDigest("SHA-256", Trusted.Certificate.GetEncoded()));
             Dictionary<DerObjectIdentifier, object> v2 = new Dictionary<DerObjectIdentifier, object>

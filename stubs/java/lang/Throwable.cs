@@ -20,8 +20,6 @@ namespace java.lang
 
 		public virtual string getMessage() => message;
 
-		public virtual global::System.Exception getCause() => InnerException;
-
 		public static string instancehelper_getMessage(global::System.Exception e) => e is Throwable t ? t.getMessage() : e.Message;
 	}
 

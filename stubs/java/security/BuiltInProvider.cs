@@ -19,10 +19,7 @@ namespace java.security
 				names.Add(sha + "withRSAandMGF1");
 			}
 			names.ForEach(n => putService(new EncodedKeyService(this, n)));
-			foreach (string type in new[] { "PKCS12", "JKS" })
-			{
-				putService(new Service(this, "KeyStore", type, typeof(CertificateKeyStore).FullName, null, null));
-			}
+			putService(new Service(this, "KeyStore", "PKCS12", typeof(CertificateKeyStore).FullName, null, null));
 		}
 
 		private sealed class EncodedKeyService : Service

@@ -1,4 +1,4 @@
-// Stand-in for the Java class library's file key stores ("PKCS12", "JKS") as a caller fills one
+// Stand-in for the Java class library's file key store "PKCS12" as a caller fills one
 // with trusted certificates: load(null, null) gives an empty store, setCertificateEntry adds a
 // certificate under an alias. Key entries and storing to a stream are not served.
 using System.Collections.Generic;

@@ -8,14 +8,12 @@ namespace java.security
 	{
 		private readonly KeyStoreSpi spi;
 		private readonly Provider provider;
-		private readonly string type;
 		private bool initialized;
 
 		protected KeyStore(KeyStoreSpi keyStoreSpi, Provider provider, string type)
 		{
 			spi = keyStoreSpi;
 			this.provider = provider;
-			this.type = type;
 		}
 
 		/// <summary>A key store of the given type from the first provider that serves it.</summary>
@@ -44,8 +42,6 @@ namespace java.security
 			return new KeyStore((KeyStoreSpi)s.newInstance(null), provider, type);
 		}
 
-		public string getType() => type;
-
 		public Provider getProvider() => provider;
 
 		public void load(LoadStoreParameter param)
@@ -64,12 +60,6 @@ namespace java.security
 
 		public global::java.util.Enumeration aliases() => Loaded().engineAliases();
 
-		public bool containsAlias(string alias) => Loaded().engineContainsAlias(alias);
-
-		public int size() => Loaded().engineSize();
-
-		public bool isKeyEntry(string alias) => Loaded().engineIsKeyEntry(alias);
-
 		public Key getKey(string alias, char[] password) => Loaded().engineGetKey(alias, password);
 
 		public cert.Certificate getCertificate(string alias) => Loaded().engineGetCertificate(alias);
@@ -77,8 +67,6 @@ namespace java.security
 		public cert.Certificate[] getCertificateChain(string alias) => Loaded().engineGetCertificateChain(alias);
 
 		public void setCertificateEntry(string alias, cert.Certificate cert) => Loaded().engineSetCertificateEntry(alias, cert);
-
-		public void deleteEntry(string alias) => Loaded().engineDeleteEntry(alias);
 
 		/// <summary>What KeyStore.load(LoadStoreParameter) takes.</summary>
 		public interface LoadStoreParameter

@@ -18,6 +18,5 @@ namespace javax.security.auth
 	public class DestroyFailedException : global::java.lang.Exception
 	{
 		public DestroyFailedException() { }
-		public DestroyFailedException(string message) : base(message) { }
 	}
 }

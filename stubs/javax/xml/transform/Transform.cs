@@ -123,11 +123,6 @@ namespace javax.xml.transform
 
 	internal sealed class XslTransformerFactory : TransformerFactory
 	{
-		private static readonly HashSet<string> Features = new HashSet<string>
-		{
-			stream.StreamSource.FEATURE, stream.StreamResult.FEATURE, dom.DOMSource.FEATURE, dom.DOMResult.FEATURE, sax.SAXSource.FEATURE,
-		};
-
 		private URIResolver resolver;
 		private readonly ErrorListener listener = new DefaultErrorListener();
 
@@ -158,7 +153,7 @@ namespace javax.xml.transform
 
 		public override ErrorListener getErrorListener() => listener;
 
-		public override bool getFeature(string name) => Features.Contains(name);
+		public override bool getFeature(string name) => name == stream.StreamResult.FEATURE;
 	}
 
 	internal sealed class XslTemplates : global::java.lang.Object, Templates
@@ -373,8 +368,6 @@ namespace javax.xml.transform.stream
 {
 	public class StreamSource : global::java.lang.Object, Source
 	{
-		public const string FEATURE = "http://javax.xml.transform.stream.StreamSource/feature";
-
 		private global::java.io.InputStream inputStream;
 		private global::java.io.Reader reader;
 		private string systemId;
@@ -419,8 +412,6 @@ namespace javax.xml.transform.dom
 {
 	public class DOMSource : global::java.lang.Object, Source
 	{
-		public const string FEATURE = "http://javax.xml.transform.dom.DOMSource/feature";
-
 		private readonly global::org.w3c.dom.Node node;
 		private string systemId;
 
@@ -435,8 +426,6 @@ namespace javax.xml.transform.dom
 
 	public class DOMResult : global::java.lang.Object, Result
 	{
-		public const string FEATURE = "http://javax.xml.transform.dom.DOMResult/feature";
-
 		private global::org.w3c.dom.Node node;
 		private string systemId;
 
@@ -457,8 +446,6 @@ namespace javax.xml.transform.sax
 {
 	public class SAXSource : global::java.lang.Object, Source
 	{
-		public const string FEATURE = "http://javax.xml.transform.sax.SAXSource/feature";
-
 		private readonly global::org.xml.sax.XMLReader reader;
 		private readonly global::org.xml.sax.InputSource inputSource;
 

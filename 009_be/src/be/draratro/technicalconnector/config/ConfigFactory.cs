@@ -6,7 +6,7 @@ namespace be.draratro.technicalconnector.config
 	/// <summary>
 	/// Gives the connector's settings, read once from a properties file (key=value lines, # and !
 	/// start comments): the file set with setConfigLocation, else the default file that ships
-	/// beside the library. invalidate() makes the next call read the file again.
+	/// beside the library.
 	/// </summary>
 	public sealed class ConfigFactory : java.lang.Object
 	{
@@ -27,14 +27,6 @@ namespace be.draratro.technicalconnector.config
 			lock (LOCK)
 			{
 				configLocation = location;
-				configValidator = null;
-			}
-		}
-
-		public static void invalidate()
-		{
-			lock (LOCK)
-			{
 				configValidator = null;
 			}
 		}

@@ -18,10 +18,6 @@ namespace be.draratro.technicalconnector.exception
 			this.errorValue = errorValue;
 		}
 
-		protected TechnicalConnectorException(string message, System.Exception cause) : base(message, cause)
-		{
-		}
-
 		private static string Format(TechnicalConnectorExceptionValues errorValue, object[] args)
 		{
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture, errorValue.getMessage(), args ?? new object[0]);
@@ -30,11 +26,6 @@ namespace be.draratro.technicalconnector.exception
 		public virtual TechnicalConnectorExceptionValues getErrorValue()
 		{
 			return errorValue;
-		}
-
-		public virtual string getErrorCode()
-		{
-			return errorValue?.getErrorCode();
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace be.belvilio.draratro.technicalconnector.beid
         public BeIDInfo instantiateBeIDInfo(string scope, bool useCache) {
             if (useCache && _cacheBeIdInfos.ContainsKey(scope)) return _cacheBeIdInfos[scope];
 
-            var beIdInfo = be.draratro.technicalconnector.beid.impl.CommonsEidBeIDInfoMapper.map(new be.fedict.commons.eid.client.BeIDCards().getOneBeIDCard());
+            var beIdInfo = be.draratro.technicalconnector.beid.impl.CommonsEidBeIDInfoMapper.map(be.draratro.technicalconnector.service.sts.security.impl.beid.impl.BeIDCardFactory.getBeIDCard());
             if (useCache) _cacheBeIdInfos.Add(scope, beIdInfo);
             return beIdInfo;
         }

@@ -1,5 +1,3 @@
-using IKVM.Runtime;
-
 namespace be.draratro.technicalconnector.beid.domain
 {
 	/// <summary>
@@ -68,20 +66,8 @@ namespace be.draratro.technicalconnector.beid.domain
 
 		public static readonly DocumentType TEMP_DOC_LEGAL_CERT_PERSON_UNDER12 = new DocumentType("TEMP_DOC_LEGAL_CERT_PERSON_UNDER12", 29);
 
-		private static readonly DocumentType[] VALUES = { BELGIAN_CITIZEN, KIDS_CARD, BOOTSTRAP_CARD, HABILITATION_CARD, LEGAL_CERTIFICATE_CARD_PERSON, LEGAL_CERTIFICATE_CARD_ESTABLISHMENT, FOREIGNER_CARD_CLASS_A, FOREIGNER_CARD_CLASS_B, FOREIGNER_CARD_CLASS_C, FOREIGNER_CARD_CLASS_D, FOREIGNER_CARD_CLASS_EI, FOREIGNER_CARD_CLASS_EII, FOREIGNER_CARD_CLASS_F, FOREIGNER_CARD_CLASS_G, FOREIGNER_CARD_CLASS_H, FOREIGNER_CARD_CLASS_I, FOREIGNER_CARD_CLASS_J, FOREIGNER_CARD_CLASS_K, TEMP_DOC_BELGIAN_PEB, TEMP_DOC_BELGIAN_P_OVER18, TEMP_DOC_BELGIAN_P_UNDER18, TEMP_DOC_FOREIGNER, TEMP_DOC_HABILITATION, TEMP_DOC_LEGAL_CERT_PERSON, TEMP_DOC_LEGAL_CERT_ESTABLISHMENT, TEMP_DOC_BELGIAN_MINOR_UNDER12, TEMP_DOC_BELGIAN_CITIZEN, TEMP_DOC_FOREIGNER_UNDER12, TEMP_DOC_HABILITATION_UNDER12, TEMP_DOC_LEGAL_CERT_PERSON_UNDER12 };
-
 		private DocumentType(string name, int ordinal) : base(name, ordinal)
 		{
-		}
-
-		public static DocumentType[] values()
-		{
-			return (DocumentType[])VALUES.Clone();
-		}
-
-		public static DocumentType valueOf(string name)
-		{
-			return (DocumentType)java.lang.Enum.valueOf(ClassLiteral<DocumentType>.Value, name);
 		}
 	}
 }

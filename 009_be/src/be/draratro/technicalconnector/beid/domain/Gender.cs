@@ -1,5 +1,3 @@
-using IKVM.Runtime;
-
 namespace be.draratro.technicalconnector.beid.domain
 {
 	/// <summary>
@@ -12,20 +10,8 @@ namespace be.draratro.technicalconnector.beid.domain
 
 		public static readonly Gender F = new Gender("F", 1);
 
-		private static readonly Gender[] VALUES = { M, F };
-
 		private Gender(string name, int ordinal) : base(name, ordinal)
 		{
-		}
-
-		public static Gender[] values()
-		{
-			return (Gender[])VALUES.Clone();
-		}
-
-		public static Gender valueOf(string name)
-		{
-			return (Gender)java.lang.Enum.valueOf(ClassLiteral<Gender>.Value, name);
 		}
 	}
 }

@@ -1,5 +1,3 @@
-using IKVM.Runtime;
-
 namespace be.draratro.technicalconnector.beid.domain
 {
 	/// <summary>
@@ -20,20 +18,8 @@ namespace be.draratro.technicalconnector.beid.domain
 
 		public static readonly SpecialOrganisation SHAPE_UNSUBSCRIBED = new SpecialOrganisation("SHAPE_UNSUBSCRIBED", 5);
 
-		private static readonly SpecialOrganisation[] VALUES = { NONE, SHAPE, MINDEF, SHAPE_MINDEF, SHAPE_VETO, SHAPE_UNSUBSCRIBED };
-
 		private SpecialOrganisation(string name, int ordinal) : base(name, ordinal)
 		{
-		}
-
-		public static SpecialOrganisation[] values()
-		{
-			return (SpecialOrganisation[])VALUES.Clone();
-		}
-
-		public static SpecialOrganisation valueOf(string name)
-		{
-			return (SpecialOrganisation)java.lang.Enum.valueOf(ClassLiteral<SpecialOrganisation>.Value, name);
 		}
 	}
 }

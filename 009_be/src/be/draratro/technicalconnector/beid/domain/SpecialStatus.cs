@@ -1,5 +1,3 @@
-using IKVM.Runtime;
-
 namespace be.draratro.technicalconnector.beid.domain
 {
 	/// <summary>
@@ -20,20 +18,8 @@ namespace be.draratro.technicalconnector.beid.domain
 
 		public static readonly SpecialStatus UNREACHABLE = new SpecialStatus("UNREACHABLE", 5);
 
-		private static readonly SpecialStatus[] VALUES = { NONE, WHITE_CANE, YELLOW_CANE, RED_CROSS, EXTENDED_MINORITY, UNREACHABLE };
-
 		private SpecialStatus(string name, int ordinal) : base(name, ordinal)
 		{
-		}
-
-		public static SpecialStatus[] values()
-		{
-			return (SpecialStatus[])VALUES.Clone();
-		}
-
-		public static SpecialStatus valueOf(string name)
-		{
-			return (SpecialStatus)java.lang.Enum.valueOf(ClassLiteral<SpecialStatus>.Value, name);
 		}
 	}
 }

@@ -199,7 +199,7 @@ namespace be.draratro.technicalconnector.beid.impl
         /// <summary>
         /// Maps each card document type to the domain constant of the same name. Null maps to null.
         /// A constant with no branch here throws IllegalArgumentException, which also aborts
-        /// MapIdentity.
+        /// map(Identity).
         /// </summary>
         protected internal virtual DocumentType documentTypeToDocumentType(be.fedict.commons.eid.consumer.DocumentType documentType)
         {
