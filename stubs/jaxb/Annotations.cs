@@ -20,15 +20,12 @@ namespace javax.xml.bind.annotation
 			NONE
 		}
 
-		public const __Enum PACKAGE = __Enum.PACKAGE;
 		public const __Enum FIELD = __Enum.FIELD;
-		public const __Enum PROPERTY = __Enum.PROPERTY;
-		public const __Enum PUBLIC_MEMBER = __Enum.PUBLIC_MEMBER;
-		public const __Enum NONE = __Enum.NONE;
 		public const __Enum field = __Enum.FIELD;
 	}
 
 	/// <summary>Base of the annotations: keeps IKVM's raw form as it was given.</summary>
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public abstract class JaxbAnnotationAttribute : Attribute
 	{
 		protected JaxbAnnotationAttribute() { }
@@ -38,11 +35,104 @@ namespace javax.xml.bind.annotation
 		public object[] Raw { get; }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	/// <summary>Base of the annotations that name an XML element, attribute or type.</summary>
+	public abstract class NamedAnnotationAttribute : JaxbAnnotationAttribute
+	{
+		protected NamedAnnotationAttribute() { }
+
+		protected NamedAnnotationAttribute(object[] raw) : base(raw) { }
+
+		protected NamedAnnotationAttribute(string name) { this.name = name; }
+
+		public string name;
+
+		public string Name { get => this.name; set => this.name = value; }
+
+		public string @namespace;
+
+		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
+	}
+
+	public sealed class XmlTypeAttribute : NamedAnnotationAttribute
+	{
+		public XmlTypeAttribute() { }
+
+		public XmlTypeAttribute(params object[] raw) : base(raw) { }
+
+		public XmlTypeAttribute(string name) : base(name) { }
+
+		public string[] propOrder;
+
+		public string[] PropOrder { get => this.propOrder; set => this.propOrder = value; }
+	}
+
+	public sealed class XmlRootElementAttribute : NamedAnnotationAttribute
+	{
+		public XmlRootElementAttribute() { }
+
+		public XmlRootElementAttribute(params object[] raw) : base(raw) { }
+
+		public XmlRootElementAttribute(string name) : base(name) { }
+	}
+
+	public sealed class XmlElementAttribute : NamedAnnotationAttribute
+	{
+		public XmlElementAttribute() { }
+
+		public XmlElementAttribute(params object[] raw) : base(raw) { }
+
+		public XmlElementAttribute(string name) : base(name) { }
+
+		public bool required;
+
+		public bool Required { get => this.required; set => this.required = value; }
+
+		public string defaultValue;
+
+		public string DefaultValue { get => this.defaultValue; set => this.defaultValue = value; }
+
+		public Type type;
+
+		public Type Type { get => this.type; set => this.type = value; }
+	}
+
+	public sealed class XmlAttributeAttribute : NamedAnnotationAttribute
+	{
+		public XmlAttributeAttribute() { }
+
+		public XmlAttributeAttribute(params object[] raw) : base(raw) { }
+
+		public XmlAttributeAttribute(string name) : base(name) { }
+
+		public bool required;
+
+		public bool Required { get => this.required; set => this.required = value; }
+	}
+
+	public sealed class XmlElementDeclAttribute : NamedAnnotationAttribute
+	{
+		public XmlElementDeclAttribute() { }
+
+		public XmlElementDeclAttribute(params object[] raw) : base(raw) { }
+
+		public XmlElementDeclAttribute(string name) : base(name) { }
+
+		public Type scope;
+
+		public Type Scope { get => this.scope; set => this.scope = value; }
+	}
+
+	public sealed class XmlSchemaTypeAttribute : NamedAnnotationAttribute
+	{
+		public XmlSchemaTypeAttribute() { }
+
+		public XmlSchemaTypeAttribute(params object[] raw) : base(raw) { }
+
+		public XmlSchemaTypeAttribute(string name) : base(name) { }
+	}
+
 	public sealed class XmlAccessorTypeAttribute : JaxbAnnotationAttribute
 	{
-		public XmlAccessorTypeAttribute() { }
-
 		public XmlAccessorTypeAttribute(params object[] raw) : base(raw) { }
 
 		public XmlAccessorTypeAttribute(XmlAccessType.__Enum value) { this.value = value; }
@@ -52,209 +142,8 @@ namespace javax.xml.bind.annotation
 		public XmlAccessType.__Enum Value { get => this.value; set => this.value = value; }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlTypeAttribute : JaxbAnnotationAttribute
-	{
-		public XmlTypeAttribute() { }
-
-		public XmlTypeAttribute(params object[] raw) : base(raw) { }
-
-		public XmlTypeAttribute(string name) { this.name = name; }
-
-		public string name;
-
-		public string Name { get => this.name; set => this.name = value; }
-
-		public string @namespace;
-
-		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
-
-		public string[] propOrder;
-
-		public string[] PropOrder { get => this.propOrder; set => this.propOrder = value; }
-
-		public Type factoryClass;
-
-		public Type FactoryClass { get => this.factoryClass; set => this.factoryClass = value; }
-
-		public string factoryMethod;
-
-		public string FactoryMethod { get => this.factoryMethod; set => this.factoryMethod = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlRootElementAttribute : JaxbAnnotationAttribute
-	{
-		public XmlRootElementAttribute() { }
-
-		public XmlRootElementAttribute(params object[] raw) : base(raw) { }
-
-		public XmlRootElementAttribute(string name) { this.name = name; }
-
-		public string name;
-
-		public string Name { get => this.name; set => this.name = value; }
-
-		public string @namespace;
-
-		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlElementAttribute : JaxbAnnotationAttribute
-	{
-		public XmlElementAttribute() { }
-
-		public XmlElementAttribute(params object[] raw) : base(raw) { }
-
-		public XmlElementAttribute(string name) { this.name = name; }
-
-		public string name;
-
-		public string Name { get => this.name; set => this.name = value; }
-
-		public string @namespace;
-
-		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
-
-		public bool required;
-
-		public bool Required { get => this.required; set => this.required = value; }
-
-		public bool nillable;
-
-		public bool Nillable { get => this.nillable; set => this.nillable = value; }
-
-		public string defaultValue;
-
-		public string DefaultValue { get => this.defaultValue; set => this.defaultValue = value; }
-
-		public Type type;
-
-		public Type Type { get => this.type; set => this.type = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlAttributeAttribute : JaxbAnnotationAttribute
-	{
-		public XmlAttributeAttribute() { }
-
-		public XmlAttributeAttribute(params object[] raw) : base(raw) { }
-
-		public XmlAttributeAttribute(string name) { this.name = name; }
-
-		public string name;
-
-		public string Name { get => this.name; set => this.name = value; }
-
-		public string @namespace;
-
-		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
-
-		public bool required;
-
-		public bool Required { get => this.required; set => this.required = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlElementDeclAttribute : JaxbAnnotationAttribute
-	{
-		public XmlElementDeclAttribute() { }
-
-		public XmlElementDeclAttribute(params object[] raw) : base(raw) { }
-
-		public string name;
-
-		public string Name { get => this.name; set => this.name = value; }
-
-		public string @namespace;
-
-		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
-
-		public Type scope;
-
-		public Type Scope { get => this.scope; set => this.scope = value; }
-
-		public string substitutionHeadNamespace;
-
-		public string SubstitutionHeadNamespace { get => this.substitutionHeadNamespace; set => this.substitutionHeadNamespace = value; }
-
-		public string substitutionHeadName;
-
-		public string SubstitutionHeadName { get => this.substitutionHeadName; set => this.substitutionHeadName = value; }
-
-		public string defaultValue;
-
-		public string DefaultValue { get => this.defaultValue; set => this.defaultValue = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlElementRefAttribute : JaxbAnnotationAttribute
-	{
-		public XmlElementRefAttribute() { }
-
-		public XmlElementRefAttribute(params object[] raw) : base(raw) { }
-
-		public string name;
-
-		public string Name { get => this.name; set => this.name = value; }
-
-		public string @namespace;
-
-		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
-
-		public Type type;
-
-		public Type Type { get => this.type; set => this.type = value; }
-
-		public bool required;
-
-		public bool Required { get => this.required; set => this.required = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlElementRefsAttribute : JaxbAnnotationAttribute
-	{
-		public XmlElementRefsAttribute() { }
-
-		public XmlElementRefsAttribute(params object[] raw) : base(raw) { }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlElementsAttribute : JaxbAnnotationAttribute
-	{
-		public XmlElementsAttribute() { }
-
-		public XmlElementsAttribute(params object[] raw) : base(raw) { }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlSchemaTypeAttribute : JaxbAnnotationAttribute
-	{
-		public XmlSchemaTypeAttribute() { }
-
-		public XmlSchemaTypeAttribute(params object[] raw) : base(raw) { }
-
-		public XmlSchemaTypeAttribute(string name) { this.name = name; }
-
-		public string name;
-
-		public string Name { get => this.name; set => this.name = value; }
-
-		public string @namespace;
-
-		public string Namespace { get => this.@namespace; set => this.@namespace = value; }
-
-		public Type type;
-
-		public Type Type { get => this.type; set => this.type = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlSeeAlsoAttribute : JaxbAnnotationAttribute
 	{
-		public XmlSeeAlsoAttribute() { }
-
 		public XmlSeeAlsoAttribute(params object[] raw) : base(raw) { }
 
 		public XmlSeeAlsoAttribute(Type[] value) { this.value = value; }
@@ -264,11 +153,8 @@ namespace javax.xml.bind.annotation
 		public Type[] Value { get => this.value; set => this.value = value; }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlEnumValueAttribute : JaxbAnnotationAttribute
 	{
-		public XmlEnumValueAttribute() { }
-
 		public XmlEnumValueAttribute(params object[] raw) : base(raw) { }
 
 		public XmlEnumValueAttribute(string value) { this.value = value; }
@@ -278,21 +164,6 @@ namespace javax.xml.bind.annotation
 		public string Value { get => this.value; set => this.value = value; }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlEnumAttribute : JaxbAnnotationAttribute
-	{
-		public XmlEnumAttribute() { }
-
-		public XmlEnumAttribute(params object[] raw) : base(raw) { }
-
-		public XmlEnumAttribute(Type value) { this.value = value; }
-
-		public Type value;
-
-		public Type Value { get => this.value; set => this.value = value; }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlAnyElementAttribute : JaxbAnnotationAttribute
 	{
 		public XmlAnyElementAttribute() { }
@@ -302,13 +173,29 @@ namespace javax.xml.bind.annotation
 		public bool lax;
 
 		public bool Lax { get => this.lax; set => this.lax = value; }
-
-		public Type value;
-
-		public Type Value { get => this.value; set => this.value = value; }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public sealed class XmlElementRefsAttribute : JaxbAnnotationAttribute
+	{
+		public XmlElementRefsAttribute() { }
+
+		public XmlElementRefsAttribute(params object[] raw) : base(raw) { }
+	}
+
+	public sealed class XmlElementsAttribute : JaxbAnnotationAttribute
+	{
+		public XmlElementsAttribute() { }
+
+		public XmlElementsAttribute(params object[] raw) : base(raw) { }
+	}
+
+	public sealed class XmlEnumAttribute : JaxbAnnotationAttribute
+	{
+		public XmlEnumAttribute() { }
+
+		public XmlEnumAttribute(params object[] raw) : base(raw) { }
+	}
+
 	public sealed class XmlAnyAttributeAttribute : JaxbAnnotationAttribute
 	{
 		public XmlAnyAttributeAttribute() { }
@@ -316,7 +203,6 @@ namespace javax.xml.bind.annotation
 		public XmlAnyAttributeAttribute(params object[] raw) : base(raw) { }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlValueAttribute : JaxbAnnotationAttribute
 	{
 		public XmlValueAttribute() { }
@@ -324,7 +210,6 @@ namespace javax.xml.bind.annotation
 		public XmlValueAttribute(params object[] raw) : base(raw) { }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlIDAttribute : JaxbAnnotationAttribute
 	{
 		public XmlIDAttribute() { }
@@ -332,7 +217,6 @@ namespace javax.xml.bind.annotation
 		public XmlIDAttribute(params object[] raw) : base(raw) { }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlIDREFAttribute : JaxbAnnotationAttribute
 	{
 		public XmlIDREFAttribute() { }
@@ -340,7 +224,6 @@ namespace javax.xml.bind.annotation
 		public XmlIDREFAttribute(params object[] raw) : base(raw) { }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlMixedAttribute : JaxbAnnotationAttribute
 	{
 		public XmlMixedAttribute() { }
@@ -348,7 +231,6 @@ namespace javax.xml.bind.annotation
 		public XmlMixedAttribute(params object[] raw) : base(raw) { }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlRegistryAttribute : JaxbAnnotationAttribute
 	{
 		public XmlRegistryAttribute() { }
@@ -356,15 +238,6 @@ namespace javax.xml.bind.annotation
 		public XmlRegistryAttribute(params object[] raw) : base(raw) { }
 	}
 
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public sealed class XmlTransientAttribute : JaxbAnnotationAttribute
-	{
-		public XmlTransientAttribute() { }
-
-		public XmlTransientAttribute(params object[] raw) : base(raw) { }
-	}
-
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlAttachmentRefAttribute : JaxbAnnotationAttribute
 	{
 		public XmlAttachmentRefAttribute() { }
@@ -375,21 +248,14 @@ namespace javax.xml.bind.annotation
 
 namespace javax.xml.bind.annotation.adapters
 {
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public sealed class XmlJavaTypeAdapterAttribute : global::javax.xml.bind.annotation.JaxbAnnotationAttribute
 	{
-		public XmlJavaTypeAdapterAttribute() { }
-
 		public XmlJavaTypeAdapterAttribute(params object[] raw) : base(raw) { }
 
 		public XmlJavaTypeAdapterAttribute(Type value) { this.value = value; }
 
 		public Type value;
 
-		public Type Value { get => value; set => this.value = value; }
-
-		public Type type;
-
-		public Type Type { get => this.type; set => this.type = value; }
+		public Type Value { get => this.value; set => this.value = value; }
 	}
 }
