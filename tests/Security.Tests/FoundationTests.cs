@@ -2,6 +2,8 @@ using System.IO;
 using System.Runtime.Serialization;
 using be.belvilio.draratro.certra.protocol.v1;
 using be.draratro.technicalconnector.adapter;
+using EventType = be.belvilio.draratro.genericinsurability.core.v1.EventType;
+using GeneralSituationType = be.belvilio.draratro.genericinsurability.core.v1.GeneralSituationType;
 using javax.xml.bind;
 using Xunit;
 using CarenetFactory = be.bratavan.mycarenet._1_0.carenet.types.ObjectFactory;
@@ -56,6 +58,14 @@ namespace Security.Tests
             Assert.Equal("response-1", copy.getId());
             Assert.Equal(1, copy.getErrors().size());
             Assert.IsType<ErrorType>(copy.getErrors().get(0));
+
+            GeneralSituationType situation = new GeneralSituationType();
+            situation.setEvent(EventType.CHANGE_DURING);
+            DataContractSerializer enumSerializer = new DataContractSerializer(typeof(GeneralSituationType), new[] { typeof(EventType) });
+            stream = new MemoryStream();
+            enumSerializer.WriteObject(stream, situation);
+            stream.Position = 0;
+            Assert.Same(EventType.CHANGE_DURING, ((GeneralSituationType)enumSerializer.ReadObject(stream)).getEvent());
         }
 
         [Fact]

@@ -1,11 +1,13 @@
 // Stand-in for the Java class library (java.lang.Enum): the base of converted Java enums, which
 // pass their constant name and ordinal to it and list their constants in a static values().
+// A deserialized constant resolves to its class's own constant by name, as in Java.
 using System.Reflection;
+using System.Runtime.Serialization;
 
 namespace java.lang
 {
 	[global::System.Serializable]
-	public abstract class Enum : Object
+	public abstract class Enum : Object, IObjectReference
 	{
 		private readonly string enumName;
 		private readonly int enumOrdinal;
@@ -21,6 +23,8 @@ namespace java.lang
 		public int ordinal() => enumOrdinal;
 
 		public override string toString() => enumName;
+
+		object IObjectReference.GetRealObject(StreamingContext context) => valueOf(Class.of(GetType()), enumName);
 
 		/// <summary>The constant of the enum class whose name() is name.</summary>
 		public static Enum valueOf(Class enumClass, string name)

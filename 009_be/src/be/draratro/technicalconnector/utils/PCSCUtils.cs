@@ -18,7 +18,7 @@ namespace be.draratro.technicalconnector.utils {
 		}
 
 		/// <summary>
-		/// Hands the PIN characters to BeIDFactory.verify. Failures surface as
+		/// Hands the PIN characters to BeIDVerifyPin.Verify. Failures surface as
 		/// TechnicalConnectorException.
 		/// </summary>
 		[Throws(new string[] { "be.draratro.technicalconnector.exception.TechnicalConnectorException" })]
