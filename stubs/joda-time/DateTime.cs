@@ -38,8 +38,6 @@ namespace org.joda.time
 			this.value = value.ToOffset(zone.Offset);
 		}
 
-		public DateTime() : this(DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) { }
-
 		public DateTime(long instant) : this(instant, null) { }
 
 		public DateTime(long instant, DateTimeZone zone)
@@ -83,15 +81,9 @@ namespace org.joda.time
 
 		private static DateTimeZone DefaultZone(DateTimeOffset instant) => DateTimeZone.forOffsetMillis((int)TimeZoneInfo.Local.GetUtcOffset(instant).TotalMilliseconds);
 
-		public static DateTime now() => new DateTime();
-
 		public long getMillis() => value.ToUnixTimeMilliseconds();
 
 		public int getYear() => value.Year;
-
-		public bool isBefore(DateTime other) => getMillis() < other.getMillis();
-
-		public bool isAfter(DateTime other) => getMillis() > other.getMillis();
 
 		/// <summary>The same instant as a .NET DateTimeOffset in this date-time's zone.</summary>
 		public DateTimeOffset ToDateTimeOffset() => value;

@@ -82,8 +82,6 @@ namespace org.xml.sax
 	public interface XMLFilter : XMLReader
 	{
 		void setParent(XMLReader parent);
-
-		XMLReader getParent();
 	}
 
 	public class InputSource : global::java.lang.Object
@@ -322,8 +320,6 @@ namespace org.xml.sax.helpers
 		public XMLFilterImpl(XMLReader parent) { this.parent = parent; }
 
 		public virtual void setParent(XMLReader parent) { this.parent = parent; }
-
-		public virtual XMLReader getParent() => parent;
 
 		public virtual void setContentHandler(ContentHandler handler) { contentHandler = handler; }
 

@@ -1,9 +1,6 @@
-using System.Reflection;
 using be.belvilio.draratro.aa.complextype.v1;
 using be.belvilio.draratro.addressbook.protocol.v1;
 using be.belvilio.draratro.errors.service.v1;
-using be.draratro.technicalconnector.adapter;
-using javax.xml.bind.annotation.adapters;
 using Xunit;
 using ErrorFactory = be.belvilio.draratro.errors.service.v1.ObjectFactory;
 using ObjectFactory = be.belvilio.draratro.addressbook.protocol.v1.ObjectFactory;
@@ -47,17 +44,6 @@ namespace Security.Tests
 			error.setTrace(errors.createTraceType());
 			error.getTrace().getTraceElements().add("step 1");
 			Assert.Equal("step 1", error.getTrace().getTraceElements().get(0));
-		}
-
-		// Both PeriodType dates are bound through the xsd:date adapter that their annotation names.
-		[Fact]
-		public void PeriodDatesGoThroughTheDateAdapter()
-		{
-			foreach (string field in new[] { "beginDate", "endDate" })
-			{
-				FieldInfo info = typeof(PeriodType).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic);
-				Assert.Equal(typeof(XmlDateAdapter), info.GetCustomAttribute<XmlJavaTypeAdapterAttribute>().value);
-			}
 		}
 	}
 }

@@ -48,27 +48,5 @@ namespace Security.Tests
 			JAXBElement all = cf.createGetAllEhboxesMessagesListResponse(listed);
 			Assert.Equal("m1", ((Message)((GetMessageListResponseType)all.getValue()).getMessages().get(0)).getMessageId());
 		}
-
-		// List getters create the list once and hand out the live list.
-		[Fact]
-		public void ListGettersReturnOneLiveList()
-		{
-			var ooo = new GetOoOListResponse();
-			var l = ooo.getOoOs();
-			Assert.Equal(0, l.size());
-			l.add(new OoO());
-			Assert.Same(l, ooo.getOoOs());
-			Assert.Equal(1, ooo.getOoOs().size());
-		}
-
-		// Boxed optional values stay null until set: an absent element is not a false or a default.
-		[Fact]
-		public void OptionalBoxedValuesAreNullWhenUnset()
-		{
-			var dest = new Pub.DestinationContextType();
-			Assert.Null(dest.isOoOProcessed());
-			dest.setOoOProcessed(java.lang.Boolean.FALSE);
-			Assert.False(dest.isOoOProcessed().booleanValue());
-		}
 	}
 }

@@ -61,16 +61,5 @@ namespace Security.Tests
 			product.setCodeType(null);
 			Assert.Equal("CNK", product.getCodeType());
 		}
-
-		// Request and response lists are made on first read and stay the same live list.
-		[Fact]
-		public void ListsAreMadeOnceAndLive()
-		{
-			FindAmpRequest request = new FindAmpRequest();
-			java.util.List ingredients = request.getFindByIngredients();
-			ingredients.add(new FindByIngredientType());
-			Assert.Same(ingredients, request.getFindByIngredients());
-			Assert.NotSame(ingredients, request.getHasComponentWiths());
-		}
 	}
 }

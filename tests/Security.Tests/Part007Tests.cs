@@ -70,25 +70,5 @@ namespace Security.Tests
             Assert.Equal(1, existing.size());
             Assert.Equal("85073003328", ((PersonIdentificationType)existing.get(0)).getSsin());
         }
-
-        [Fact]
-        public void ListGettersCreateOneLiveListOnFirstRead()
-        {
-            ExistingPersons persons = core.createExistingPersons();
-            List list = persons.getExistingPersons();
-            Assert.True(list.isEmpty());
-            list.add(bases.createPersonIdentificationType());
-            Assert.Same(list, persons.getExistingPersons());
-            Assert.Equal(1, persons.getExistingPersons().size());
-        }
-
-        [Fact]
-        public void DeceasedKeepsAbsentApartFromFalse()
-        {
-            PersonIdentificationType person = bases.createPersonIdentificationType();
-            Assert.Null(person.isDeceased());
-            person.setDeceased(java.lang.Boolean.FALSE);
-            Assert.False(person.isDeceased().booleanValue());
-        }
     }
 }

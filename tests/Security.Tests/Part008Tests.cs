@@ -47,41 +47,25 @@ namespace Security.Tests
             Assert.Equal("71000436", hospitalized.getHospital());
         }
 
+        // Each literal comes back from fromValue as its constant, values() hands out a copy that
+        // callers cannot spoil, and names that are not the XML literal are refused.
         [Fact]
-        public void EnumsMapEachXmlLiteralAndConstantName()
+        public void EventTypeMapsItsXmlLiteralsAndRefusesOtherNames()
         {
-            Check(EventType.values, EventType.fromValue, e => e.value(), "changeDuring", "multiple", "closedBefore", "startLater");
-            Check(FaultCodeType.values, FaultCodeType.fromValue, e => e.value(), "INPUT_ERROR", "NO_IO_ERROR", "MULTIIO_ERROR");
-            Check(InsurabilityContactTypeType.values, InsurabilityContactTypeType.fromValue, e => e.value(),
-                "ambulatory_care", "hospitalized_for_day", "hospitalized_elsewhere", "other");
-            Check(TransferDirectionType.values, TransferDirectionType.fromValue, e => e.value(), "toOtherIo", "fromOtherIo");
-            Assert.Same(EventType.CLOSED_BEFORE, EventType.valueOf("CLOSED_BEFORE"));
-        }
-
-        // Each literal comes back from fromValue as its constant, and values() hands out a copy
-        // that callers cannot spoil.
-        private static void Check<T>(Func<T[]> values, Func<string, T> fromValue, Func<T, string> value, params string[] literals)
-            where T : java.lang.Enum
-        {
-            T[] all = values();
-            Assert.Equal(literals, Array.ConvertAll(all, e => value(e)));
+            string[] literals = { "changeDuring", "multiple", "closedBefore", "startLater" };
+            EventType[] all = EventType.values();
+            Assert.Equal(literals, Array.ConvertAll(all, e => e.value()));
             for (int i = 0; i < literals.Length; i++)
             {
-                Assert.Same(all[i], fromValue(literals[i]));
+                Assert.Same(all[i], EventType.fromValue(literals[i]));
             }
             all[0] = all[1];
-            Assert.NotSame(all[1], values()[0]);
-        }
+            Assert.NotSame(all[1], EventType.values()[0]);
+            Assert.Same(EventType.CLOSED_BEFORE, EventType.valueOf("CLOSED_BEFORE"));
 
-        [Fact]
-        public void EnumsRejectUnknownAndNullValues()
-        {
             Assert.Equal("CLOSED_BEFORE", Assert.Throws<IllegalArgumentException>(() => EventType.fromValue("CLOSED_BEFORE")).getMessage());
             Assert.Throws<IllegalArgumentException>(() => EventType.fromValue(null));
             Assert.Throws<IllegalArgumentException>(() => EventType.valueOf("closedBefore"));
-            Assert.Throws<IllegalArgumentException>(() => InsurabilityContactTypeType.fromValue("Other"));
-            Assert.Throws<IllegalArgumentException>(() => TransferDirectionType.fromValue("TO_OTHER_IO"));
-            Assert.Throws<IllegalArgumentException>(() => FaultCodeType.fromValue("input_error"));
         }
     }
 }

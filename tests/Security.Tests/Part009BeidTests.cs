@@ -151,7 +151,7 @@ namespace Security.Tests
             Assert.NotNull(card.FindObject("Authentication", CKO.PRIVATE_KEY));
             Assert.Null(card.FindObject("Signature", CKO.DATA));
 
-            BeIDVerifyPin.Verify(SoftHsmCard.Pin.ToCharArray());
+            new BeIDNetInstantiator().verifyPin(SoftHsmCard.Pin.ToCharArray());
         }
 
         [Fact]

@@ -74,7 +74,7 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void InstantiatorSignsAndChecksThePinWithTheCard()
+        public void InstantiatorSignsWithTheCard()
         {
             BeIDNetInstantiator instantiator = new BeIDNetInstantiator();
             KeyStore keyStore = instantiator.instantiateKeyStore("signing", false);

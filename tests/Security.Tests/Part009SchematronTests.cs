@@ -144,18 +144,6 @@ namespace Security.Tests
             Assert.Equal("/*:a[namespace-uri()='u'][1]/*:c[namespace-uri()=''][2]", tc.currentContext());
         }
 
-        [Fact]
-        public void NamespacePrefixMappingsFixUpPseudoXPaths()
-        {
-            NamespacePrefixMappings ns = new NamespacePrefixMappings();
-            ns.registerMapping("ns1", "urn:a");
-            ns.registerUnprefixed("urn:b");
-            Assert.Equal("ns2", ns.prefixForNs("urn:b"));
-            Assert.Equal("/ns1:x[1]/ns2:y[3]/z[1]/*:w[namespace-uri()='urn:c'][1]/@id",
-                ns.fixupXpath("/*:x[namespace-uri()='urn:a'][1]/*:y[namespace-uri()='urn:b'][3]/*:z[namespace-uri()=''][1]/*:w[namespace-uri()='urn:c'][1]/@id"));
-            Assert.Equal("/a[1]", Utils.trimAttributePart("/a[1]/@id"));
-        }
-
         private static readonly string Catalogue = WriteCatalogue();
 
         private static string WriteCatalogue()

@@ -33,8 +33,6 @@ namespace java.lang
 
 		public static Long valueOf(long l) => new Long(l);
 
-		public long longValue() => value;
-
 		public override bool equals(object o) => o is Long l && l.value == value;
 
 		public override int hashCode() => (int)(value ^ (value >> 32));

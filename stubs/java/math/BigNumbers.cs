@@ -31,8 +31,6 @@ namespace java.math
 
 		public static BigInteger valueOf(long val) => new BigInteger(new Big(val));
 
-		public virtual long longValue() => (long)value;
-
 		public virtual int intValue() => (int)value;
 
 		public override bool equals(object o) => o is BigInteger b && b.value == value;

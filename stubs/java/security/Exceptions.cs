@@ -25,11 +25,6 @@ namespace java.security
 		public NoSuchAlgorithmException(string message, Exception cause) : base(message, cause) { }
 	}
 
-	public class NoSuchProviderException : GeneralSecurityException
-	{
-		public NoSuchProviderException(string message) : base(message) { }
-	}
-
 	public class InvalidKeyException : GeneralSecurityException
 	{
 		public InvalidKeyException(string message) : base(message) { }
@@ -41,11 +36,6 @@ namespace java.security
 		public SignatureException(string message) : base(message) { }
 		public SignatureException(string message, Exception cause) : base(message, cause) { }
 		public SignatureException(Exception cause) : base(cause) { }
-	}
-
-	public class UnrecoverableKeyException : GeneralSecurityException
-	{
-		public UnrecoverableKeyException(string message) : base(message) { }
 	}
 
 	public class ProviderException : global::java.lang.RuntimeException

@@ -28,14 +28,9 @@ namespace sun.security.pkcs11.wrapper
 
 	public class PKCS11Exception : global::java.lang.Exception
 	{
-		private readonly long errorCode;
-
 		public PKCS11Exception(long errorCode) : base(((CKR)(ulong)errorCode).ToString())
 		{
-			this.errorCode = errorCode;
 		}
-
-		public long getErrorCode() => errorCode;
 
 		internal static T Call<T>(Func<T> call)
 		{

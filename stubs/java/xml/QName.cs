@@ -1,5 +1,5 @@
-// Stand-in for the Java class library (javax.xml.namespace.QName): a namespace URI, local part and
-// prefix; equal when namespace and local part are.
+// Stand-in for the Java class library (javax.xml.namespace.QName): a namespace URI and local part;
+// equal when both are.
 namespace javax.xml.@namespace
 {
 	[System.Serializable]
@@ -7,28 +7,20 @@ namespace javax.xml.@namespace
 	{
 		private readonly string namespaceURI;
 		private readonly string localPart;
-		private readonly string prefix;
 
-		public QName(string namespaceURI, string localPart, string prefix)
+		public QName(string namespaceURI, string localPart)
 		{
-			if (localPart == null || prefix == null)
+			if (localPart == null)
 			{
-				throw new global::java.lang.IllegalArgumentException("local part and prefix cannot be null");
+				throw new global::java.lang.IllegalArgumentException("local part cannot be null");
 			}
 			this.namespaceURI = namespaceURI ?? "";
 			this.localPart = localPart;
-			this.prefix = prefix;
 		}
-
-		public QName(string namespaceURI, string localPart) : this(namespaceURI, localPart, "") { }
-
-		public QName(string localPart) : this("", localPart, "") { }
 
 		public virtual string getNamespaceURI() => namespaceURI;
 
 		public virtual string getLocalPart() => localPart;
-
-		public virtual string getPrefix() => prefix;
 
 		public override bool equals(object o) => o is QName q && q.namespaceURI == namespaceURI && q.localPart == localPart;
 
