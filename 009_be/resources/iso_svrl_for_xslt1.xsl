@@ -3,7 +3,10 @@
      the include and abstract-pattern steps) into an XSLT 1.0 stylesheet whose output is an SVRL
      report: ns-prefix-in-attribute-values for each sch:ns, active-pattern for each pattern of the
      phase, fired-rule for each rule that matches, failed-assert / successful-report with the
-     location of the node as /*:name[namespace-uri()='uri'][n] steps. -->
+     location of the node as /*:name[namespace-uri()='uri'][n] steps, and a diagnostic-reference
+     for each diagnostic that they name. The generated stylesheet takes the file and archive
+     parameters that the validator sets (fileNameParameter, fileDirParameter,
+     archiveNameParameter, archiveDirParameter), empty by default. -->
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform"
     xmlns:axsl="http://www.w3.org/1999/XSL/TransformAlias"
     xmlns:sch="http://purl.oclc.org/dsdl/schematron"
@@ -16,6 +19,9 @@
 
   <!-- The phase to run: a phase id, '#ALL', or empty / '#DEFAULT' for the schema's defaultPhase. -->
   <xsl:param name="phase"/>
+
+  <!-- 'false' leaves the diagnostics that asserts and reports name out of the report. -->
+  <xsl:param name="diagnose" select="'true'"/>
 
   <xsl:variable name="activePhase">
     <xsl:choose>
@@ -36,6 +42,10 @@
       </xsl:for-each>
       <xsl:attribute name="version">1.0</xsl:attribute>
       <axsl:output method="xml" indent="yes"/>
+      <axsl:param name="fileNameParameter"/>
+      <axsl:param name="fileDirParameter"/>
+      <axsl:param name="archiveNameParameter"/>
+      <axsl:param name="archiveDirParameter"/>
       <xsl:apply-templates select="sch:let | $patterns/sch:let"/>
 
       <axsl:template match="/">
@@ -151,6 +161,14 @@
       <axsl:apply-templates select="." mode="schematron-get-full-path"/>
     </axsl:attribute>
     <svrl:text><xsl:apply-templates select="node()" mode="text"/></svrl:text>
+    <xsl:if test="$diagnose != 'false'">
+      <xsl:for-each select="/sch:schema/sch:diagnostics/sch:diagnostic[contains(
+          concat(' ', normalize-space(current()/@diagnostics), ' '), concat(' ', @id, ' '))]">
+        <svrl:diagnostic-reference diagnostic="{@id}">
+          <xsl:apply-templates select="node()" mode="text"/>
+        </svrl:diagnostic-reference>
+      </xsl:for-each>
+    </xsl:if>
   </xsl:template>
 
   <xsl:template match="text()" mode="text">

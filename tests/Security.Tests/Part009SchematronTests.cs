@@ -99,6 +99,41 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void SessionReportsNamedDiagnosticsAndTheFileNameParameter()
+        {
+            string schema = "<schema xmlns='http://purl.oclc.org/dsdl/schematron'><ns prefix='o' uri='urn:orders'/><pattern><rule context='o:id'>"
+                + "<assert test='. > 5' diagnostics='low'>low in <value-of select='$fileNameParameter'/></assert></rule></pattern>"
+                + "<diagnostics><diagnostic id='low'>id is <value-of select='.'/></diagnostic><diagnostic id='other'>other</diagnostic></diagnostics></schema>";
+            SchematronConfig config = new SchematronConfig();
+            config.setSchema(Bytes(schema));
+            config.setFileNameParameter("order.xml");
+            XmlDocument svrl = Load(SchematronSessionFactory.newInstance(config).validate(Bytes("<order xmlns='urn:orders'><id>1</id></order>")).getSVRLAsString());
+
+            Assert.Equal("low in order.xml", First(svrl, "text").InnerText);
+            Assert.Equal(1, svrl.GetElementsByTagName("diagnostic-reference", Svrl).Count);
+            Assert.Equal("low", First(svrl, "diagnostic-reference").GetAttribute("diagnostic"));
+            Assert.Equal("id is 1", First(svrl, "diagnostic-reference").InnerText);
+        }
+
+        // The default error listener prints each xsl:message warning to standard error.
+        [Fact]
+        public void MessageFormatterHandsTheFailedAssertsTextToTheErrorListener()
+        {
+            TextWriter standardError = System.Console.Error;
+            System.IO.StringWriter captured = new System.IO.StringWriter();
+            System.Console.SetError(captured);
+            try
+            {
+                new ValidatorFactory("xslt1", "message").newValidator(new StreamSource(Bytes(Schema))).validate(new StreamSource(Bytes(Order)), null, null, null, null, null);
+            }
+            finally
+            {
+                System.Console.SetError(standardError);
+            }
+            Assert.Contains("Quantity 30 of m:item too big", captured.ToString());
+        }
+
+        [Fact]
         public void DefaultNamespaceGetsMadeUpPrefixAndUnfoundLocationsStayWithoutLine()
         {
             string schema = "<schema xmlns='http://purl.oclc.org/dsdl/schematron'><ns prefix='o' uri='urn:orders'/><pattern>"

@@ -111,10 +111,10 @@ namespace javax.xml.transform
 		public abstract bool getFeature(string name);
 	}
 
-	/// <summary>The default error listener: warnings are dropped, errors and fatal errors thrown.</summary>
+	/// <summary>The default error listener: warnings go to standard error, errors and fatal errors are thrown.</summary>
 	internal sealed class DefaultErrorListener : global::java.lang.Object, ErrorListener
 	{
-		public void warning(TransformerException exception) { }
+		public void warning(TransformerException exception) => System.Console.Error.WriteLine(exception.getMessage());
 
 		public void error(TransformerException exception) => throw exception;
 
@@ -173,7 +173,7 @@ namespace javax.xml.transform
 	/// <summary>
 	/// Runs a compiled stylesheet, or copies the source unchanged when there is none (the identity
 	/// transformer). Output properties: "encoding" and "indent" change the output; others are kept
-	/// without effect.
+	/// without effect. Each xsl:message goes to the error listener as a warning.
 	/// </summary>
 	internal sealed class XslTransformer : Transformer
 	{
@@ -187,6 +187,7 @@ namespace javax.xml.transform
 		{
 			this.xslt = xslt;
 			this.resolver = resolver;
+			parameters.XsltMessageEncountered += (sender, e) => listener.warning(new TransformerException(e.Message, null));
 		}
 
 		public override void setOutputProperty(string name, string value) { outputProperties[name] = value; }
