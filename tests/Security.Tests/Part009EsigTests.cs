@@ -134,13 +134,23 @@ namespace Security.Tests
             KeyStore keyStore = ESigKeyStoreRegistry.getInstance().createKeyStore("names-" + algorithm, service);
             string alias = algorithm.Contains("ECDSA") ? "EC" : "RSA";
 
-            SignThroughProvider(keyStore, alias, algorithm);
+            // Signing starts each next message afresh, without a new initSign.
+            Signature signature = Signature.getInstance(algorithm);
+            signature.initSign((PrivateKey)keyStore.getKey(alias, null));
+            for (int i = 0; i < 2; i++)
+            {
+                signature.update(Data);
+                signature.sign();
+            }
 
-            var call = Assert.Single(service.Signed);
-            Assert.Equal(digestAlgo, call.DigestAlgo);
-            Assert.Equal(alias, call.Alias);
+            Assert.Equal(2, service.Signed.Count);
             byte[] expected = hash == null ? Data : CryptoConfig.CreateFromName(hash) is HashAlgorithm h ? h.ComputeHash(Data) : null;
-            Assert.Equal(expected, call.Data);
+            foreach (var call in service.Signed)
+            {
+                Assert.Equal(digestAlgo, call.DigestAlgo);
+                Assert.Equal(alias, call.Alias);
+                Assert.Equal(expected, call.Data);
+            }
         }
 
         [Fact]

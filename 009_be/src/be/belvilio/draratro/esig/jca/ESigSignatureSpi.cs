@@ -169,9 +169,10 @@ namespace be.belvilio.draratro.esig.jca
             }
             else
             {
-                // The buffer is not reset here, so raw bytes build up across signatures until
-                // engineInitSign is called again.
+                // The buffer is reset after copying, so the engine is ready for the next message
+                // after signing.
                 data = rawBytesBuffer.toByteArray();
+                rawBytesBuffer.reset();
                 // "NONE" tells the backend the data is unhashed input.
                 digestAlgorithm = "NONE";
             }
