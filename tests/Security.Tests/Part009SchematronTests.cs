@@ -83,6 +83,8 @@ namespace Security.Tests
             Assert.Equal("o:id", failed.GetAttribute("test"));
             Assert.Equal("/*:order[namespace-uri()='urn:orders'][1]", failed.GetAttribute("location"));
             Assert.Equal(2, svrl.GetElementsByTagName("fired-rule", Svrl).Count);
+            svrl = Load(all.newValidator(new StreamSource(Bytes(Schema))).validate(new StreamSource(Bytes(noId)), null, null, null, null, null).getSVRLAsString());
+            Assert.Equal("o:id", First(svrl, "failed-assert").GetAttribute("test"));
 
             ValidatorFactory phased = new ValidatorFactory("xslt", "svrl");
             phased.setParameter("phase", "items");

@@ -32,6 +32,7 @@ namespace be.belvilio.draratro.schematron.validator
 		private readonly Source include_preprocessor;
 		private readonly Source preprocessor;
 		private bool debugMode;
+		private bool sourcesUsed;
 		private static ikvm.@internal.CallerID callerId;
 
 		/// <summary>
@@ -56,11 +57,11 @@ namespace be.belvilio.draratro.schematron.validator
 			}
 			if (String.instancehelper_equalsIgnoreCase(preprocessor, "xslt2") || String.instancehelper_equalsIgnoreCase(preprocessor, "xpath2"))
 			{
-				if (String.instancehelper_equalsIgnoreCase(formatter, "message"))
+				if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
 					this.thePreprocessor = "/iso_schematron_message_xslt2.xsl";
 				}
-				else if (String.instancehelper_equalsIgnoreCase(formatter, "message"))
+				else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
 					this.thePreprocessor = "/iso_svrl_for_xslt2.xsl";
 				}
@@ -71,11 +72,11 @@ namespace be.belvilio.draratro.schematron.validator
 			}
 			else if (String.instancehelper_equalsIgnoreCase(preprocessor, "xslt") || String.instancehelper_equalsIgnoreCase(preprocessor, "xpath") || String.instancehelper_equalsIgnoreCase(preprocessor, "xslt1"))
 			{
-				if (String.instancehelper_equalsIgnoreCase(formatter, "message"))
+				if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
 					this.thePreprocessor = "/iso_schematron_message.xsl";
 				}
-				else if (String.instancehelper_equalsIgnoreCase(formatter, "message"))
+				else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
 					this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
 				}
@@ -86,11 +87,11 @@ namespace be.belvilio.draratro.schematron.validator
 			}
 			else if (String.instancehelper_equalsIgnoreCase(preprocessor, "1.5") || String.instancehelper_equalsIgnoreCase(preprocessor, "1.6") || String.instancehelper_equalsIgnoreCase(preprocessor, "old"))
 			{
-				if (String.instancehelper_equalsIgnoreCase(formatter, "message"))
+				if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
 					this.thePreprocessor = "/schematron-message1-6_XT.xsl";
 				}
-				else if (String.instancehelper_equalsIgnoreCase(formatter, "message"))
+				else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
 					this.thePreprocessor = "/iso_svrl_1.6.xsl";
 				}
@@ -99,11 +100,11 @@ namespace be.belvilio.draratro.schematron.validator
 					this.thePreprocessor = "/iso_svrl_1.6.xsl";
 				}
 			}
-			else if (String.instancehelper_equalsIgnoreCase(formatter, "message"))
+			else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 			{
 				this.thePreprocessor = "/iso_schematron_message.xsl";
 			}
-			else if (String.instancehelper_equalsIgnoreCase(formatter, "terminate"))
+			else if (String.instancehelper_equalsIgnoreCase("terminate", formatter))
 			{
 				this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
 			}
@@ -146,13 +147,15 @@ namespace be.belvilio.draratro.schematron.validator
 		/// </summary>
 		public Validator newValidator(Source schema)
 		{
-			Transformer transformer = this.factory.newTransformer(this.include_preprocessor);
-			Transformer transformer2 = this.factory.newTransformer(this.abstract_preprocessor);
+			bool reload = this.sourcesUsed;
+			this.sourcesUsed = true;
+			Transformer transformer = this.factory.newTransformer(reload ? this.resolvePreprocessor("/iso_dsdl_include.xsl") : this.include_preprocessor);
+			Transformer transformer2 = this.factory.newTransformer(reload ? this.resolvePreprocessor("/iso_abstract_expand.xsl") : this.abstract_preprocessor);
 			// This is set after the first two transformers are built, so on this call it only
 			// affects the chosen skeleton. The factory keeps the resolver afterwards, so later
 			// calls build all steps with whichever resolver was set last.
 			this.factory.setURIResolver(new XSLTURIFinder());
-			Transformer transformer3 = this.factory.newTransformer(this.preprocessor);
+			Transformer transformer3 = this.factory.newTransformer((reload && this.thePreprocessor != null) ? this.resolvePreprocessor() : this.preprocessor);
 			transformer.setErrorListener(this.listener);
 			transformer2.setErrorListener(this.listener);
 			transformer3.setErrorListener(this.listener);
@@ -258,6 +261,7 @@ namespace be.belvilio.draratro.schematron.validator
 				throw new IllegalArgumentException(message);
 			}
 			this.preprocessor = preprocessor;
+			this.thePreprocessor = null;
 			this.include_preprocessor = this.resolvePreprocessor("/iso_dsdl_include.xsl");
 			this.abstract_preprocessor = this.resolvePreprocessor("/iso_abstract_expand.xsl");
 		}
