@@ -19,6 +19,7 @@ namespace be.belvilio.draratro.technicalconnector.beid
         private Module _module;
         private Slot _slot;
         private Session _session;
+        private readonly object _lock = new object();
 
         public BeIDModule(string ModulePath, uint SlotId) {
             _modulePath = ModulePath;
@@ -47,35 +48,40 @@ namespace be.belvilio.draratro.technicalconnector.beid
         }
 
         public Session GetSession() {
-            init();
-            // One session per instance, and every caller of GetSession shares it.
-            if (_session == null) {
-                LOG.debug("Opening session on slot [{}]", _slot.SlotInfo.SlotDescription);
-                _session = _slot.Token.OpenSession(true);
+            lock (_lock) {
+                init();
+                // One session per instance, and every caller of GetSession shares it.
+                if (_session == null) {
+                    LOG.debug("Opening session on slot [{}]", _slot.SlotInfo.SlotDescription);
+                    _session = _slot.Token.OpenSession(true);
+                }
+                LOG.debug("Session returned");
+                return _session;
             }
-            LOG.debug("Session returned");
-            return _session;
         }
 
         public P11Object FindObject(string label, CKO objectType) {
-            var session = GetSession();
-            var templateToFind1 = new ObjectClassAttribute(objectType);
-            // The label must match byte for byte in its UTF-8 form.
-            var templateToFind2 = new ByteArrayAttribute(CKA.LABEL) {
-                Value = Encoding.UTF8.GetBytes(label)
-            };
-            LOG.debug("Finding object with label [{}] and type [{}]", label, objectType);
-            session.FindObjectsInit(new P11Attribute[] {
-                templateToFind1,
-                templateToFind2
-            });
+            P11Object[] objects;
+            lock (_lock) {
+                var session = GetSession();
+                var templateToFind1 = new ObjectClassAttribute(objectType);
+                // The label must match byte for byte in its UTF-8 form.
+                var templateToFind2 = new ByteArrayAttribute(CKA.LABEL) {
+                    Value = Encoding.UTF8.GetBytes(label)
+                };
+                LOG.debug("Finding object with label [{}] and type [{}]", label, objectType);
+                session.FindObjectsInit(new P11Attribute[] {
+                    templateToFind1,
+                    templateToFind2
+                });
 
-            // Only the first match is fetched. Null is returned when no object has this label and
-            // class.
-            P11Object[] objects = session.FindObjects(1);
-            // PKCS#11 allows one active search per session, so this must run before the next
-            // FindObjectsInit.
-            session.FindObjectsFinal();
+                // Only the first match is fetched. Null is returned when no object has this label and
+                // class.
+                objects = session.FindObjects(1);
+                // PKCS#11 allows one active search per session, so this must run before the next
+                // FindObjectsInit.
+                session.FindObjectsFinal();
+            }
 
             P11Object result = null;
             if (objects.Length >= 1) result = objects[0];
