@@ -99,7 +99,7 @@ namespace be.belvilio.draratro.technicalconnector.bootstrap.bcp.parser
             {
                 // Text goes through Joda-Time's ISO period parsing, for example "PT30M" becomes
                 // 1,800,000 ms.
-                return Duration.parse(text);
+                return Period.parse(text).toStandardDuration();
             }
 
             return null;
