@@ -52,7 +52,7 @@ namespace be.draratro.technicalconnector.service.etee.impl
       string location = getSessionProperty(i, "test.keystore.location");
       object j = ConnectorOCSPRevocationStatusCheckerIntegrationTest.rule;
       string password = getSessionProperty(j, "test.keystore.password");
-      ConnectorRevocationStatusChecker revocationStatusChecker = new ConnectorRevocationStatusChecker();
+      ConnectorOCSPRevocationStatusChecker revocationStatusChecker = new ConnectorOCSPRevocationStatusChecker();
       KeyStoreCredential keyStoreCredential = new KeyStoreCredential(location, alias, password);
       // The test fails if the certificate is reported as revoked. An exception while loading or
       // checking fails it too.
