@@ -76,10 +76,14 @@ namespace org.bouncycastle.asn1.x509
 	{
 		private readonly Bc.Asn1.X509.GeneralName name;
 
+		public const int directoryName = Bc.Asn1.X509.GeneralName.DirectoryName;
+
 		internal GeneralName(Bc.Asn1.X509.GeneralName name) { this.name = name; }
 
+		public virtual int getTagNo() => name.TagNo;
+
 		/// <summary>The name: an X500Name for a directory name, else the name's text.</summary>
-		public virtual object getName() => name.TagNo == Bc.Asn1.X509.GeneralName.DirectoryName
+		public virtual object getName() => name.TagNo == directoryName
 			? new global::org.bouncycastle.asn1.x500.X500Name(Bc.Asn1.X509.X509Name.GetInstance(name.Name))
 			: name.Name.ToString();
 	}

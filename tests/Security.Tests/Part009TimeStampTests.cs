@@ -49,9 +49,10 @@ namespace Security.Tests
                 Certificate = cert.Generate(new Asn1SignatureFactory("SHA256withRSA", Keys.Private));
             }
 
-            internal JavaTimeStampToken Issue(byte[] content, AttributeTable extraSignedAttributes = null)
+            internal JavaTimeStampToken Issue(byte[] content, AttributeTable extraSignedAttributes = null, GeneralName tsaName = null)
             {
                 TimeStampTokenGenerator generator = new TimeStampTokenGenerator(Keys.Private, Certificate, TspAlgorithms.Sha256, "1.2.3.4", extraSignedAttributes, null);
+                generator.SetTsa(tsaName);
                 TimeStampRequestGenerator request = new TimeStampRequestGenerator();
                 request.SetCertReq(true);
                 byte[] digest = DigestUtilities.CalculateDigest("SHA-256", content);
@@ -81,6 +82,7 @@ namespace Security.Tests
             JavaTimeStampToken token = Trusted.Issue(Content);
             validator.validateTimeStampToken(Content, token);
             validator.validateTimeStampToken(token);
+            validator.validateTimeStampToken(Content, Trusted.Issue(Content, tsaName: new GeneralName(GeneralName.UniformResourceIdentifier, "http://tsa.test")));
         }
 
         [Fact]

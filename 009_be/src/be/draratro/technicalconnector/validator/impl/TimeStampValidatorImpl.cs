@@ -64,8 +64,7 @@ namespace be.draratro.technicalconnector.validator.impl
 			global::org.apache.commons.lang3.Validate.notNull(aliases, "aliases is not correctly initialised.", new object[0]);
 			global::org.apache.commons.lang3.Validate.notNull(tsToken, "tsToken must not be null.", new object[0]);
 			// This runs before any signature is checked. A TSA name that is not a directory name
-			// fails the cast in toX500Name and propagates instead of being tried against the
-			// aliases.
+			// is not logged.
 			logTokenInfo(tsToken.getTimeStampInfo());
 			global::java.lang.Exception lastException = null;
 			global::java.util.Iterator iterator = aliases.iterator();
@@ -142,10 +141,14 @@ namespace be.draratro.technicalconnector.validator.impl
 		}
 		
 		/// <summary>
-		/// Assumes the GeneralName holds a directory name; any other name form fails this cast.
+		/// Returns null when the GeneralName does not hold a directory name.
 		/// </summary>
 		private static global::org.bouncycastle.asn1.x500.X500Name toX500Name(global::org.bouncycastle.asn1.x509.GeneralName tsa)
 		{
+			if (tsa.getTagNo() != global::org.bouncycastle.asn1.x509.GeneralName.directoryName)
+			{
+				return null;
+			}
 			return (global::org.bouncycastle.asn1.x500.X500Name)tsa.getName();
 		}
 
