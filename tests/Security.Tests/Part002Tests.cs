@@ -9,7 +9,7 @@ namespace Security.Tests
 {
 	public class Part002Tests
 	{
-		// J2: a paged organisation search and a professional search, their responses' lists, the aa
+		// A paged organisation search and a professional search, their responses' lists, the aa
 		// types they carry and a service error with its trace.
 		[Fact]
 		public void SearchesTheAddressBookAndReadsItsTypes()

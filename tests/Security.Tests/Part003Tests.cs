@@ -9,7 +9,7 @@ namespace Security.Tests
 	{
 		private const string Ns = "urn:be:belvilio:draratro:ehbox:consultation:protocol:v3";
 
-		// J3: send a message, then build the consultation requests and read their responses.
+		// Send a message, then build the consultation requests and read their responses.
 		[Fact]
 		public void SendsAndConsultsMessages()
 		{

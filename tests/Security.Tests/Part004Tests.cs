@@ -15,7 +15,7 @@ namespace Security.Tests
 			return name;
 		}
 
-		// J4: a v2 AMP with its package, components and ingredients, built through the v2 ObjectFactory.
+		// A v2 AMP with its package, components and ingredients, built through the v2 ObjectFactory.
 		[Fact]
 		public void BuildsAConsultAmppWithComponentsAndIngredients()
 		{

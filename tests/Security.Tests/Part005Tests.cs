@@ -8,7 +8,7 @@ namespace Security.Tests
 {
 	public class Part005Tests
 	{
-		// J5: v4 find and list requests, and their responses read back.
+		// The v4 find and list requests, and their responses read back.
 		[Fact]
 		public void BuildsFindAndListRequestsAndReadsTheResponses()
 		{

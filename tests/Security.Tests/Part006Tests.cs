@@ -17,7 +17,7 @@ namespace Security.Tests
 {
 	public class Part006Tests
 	{
-		// J6: SAML 2.0 and 1.0 assertions, a DSS sign request, XAdES properties, xmldsig / xmlenc
+		// SAML 2.0 and 1.0 assertions, a DSS sign request, XAdES properties, xmldsig / xmlenc
 		// elements and the memberdata query and response lists, all built through their factories.
 		[Fact]
 		public void BuildsSamlDssXadesAndSignatureMessages()

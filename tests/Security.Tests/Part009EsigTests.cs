@@ -115,7 +115,7 @@ namespace Security.Tests
         public void RegistryKeyStoreSignsThroughTheCallersSigningService(string alias, string algorithm)
         {
             SoftSigningService service = new SoftSigningService();
-            KeyStore keyStore = ESigKeyStoreRegistry.getInstance().createKeyStore("j11-" + algorithm, service);
+            KeyStore keyStore = ESigKeyStoreRegistry.getInstance().createKeyStore("sign-" + algorithm, service);
 
             byte[] signature = SignThroughProvider(keyStore, alias, algorithm);
 

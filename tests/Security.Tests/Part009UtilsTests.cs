@@ -36,7 +36,7 @@ namespace Security.Tests
 			new ObservableSelfPopulatingMap(store, new F((k, v) => !"bad".Equals(v)), new F((k, v) => puts.add(k + "=" + v)),
 				populator == null ? null : new F((k, _) => populator(k)));
 
-		// J18: a missing key is populated through the populator and observed once; known keys are plain lookups.
+		// A missing key is populated through the populator and observed once; known keys are plain lookups.
 		[Fact]
 		public void ObservableMapPopulatesMissingKeysAndObservesNewOnes()
 		{
@@ -110,7 +110,7 @@ namespace Security.Tests
 			Assert.Null(map.get("nothing"));
 		}
 
-		// J19: Iterables and Preconditions.
+		// Iterables and Preconditions.
 		[Fact]
 		public void IterablesBuildListsAndPreconditionsRefuseMissingArguments()
 		{
@@ -132,7 +132,7 @@ namespace Security.Tests
 			Assert.Throws<java.lang.IllegalArgumentException>(() => Preconditions.checkNotEmpty(Iterables.newSet(), "e"));
 		}
 
-		// J19: PortUtils and LoggingUtils: a taken port is reported through slf4j to the test appender.
+		// PortUtils and LoggingUtils: a taken port is reported through slf4j to the test appender.
 		[Fact]
 		public void PortUtilsReportsATakenPortToTheTestAppender()
 		{
@@ -157,7 +157,7 @@ namespace Security.Tests
 			}
 		}
 
-		// J19: SAMLTokenUtils reads the values of a SAML 1.0 attribute of the certified namespace.
+		// SAMLTokenUtils reads the values of a SAML 1.0 attribute of the certified namespace.
 		[Fact]
 		public void SamlTokenUtilsReadsCertifiedAttributeValues()
 		{
@@ -175,7 +175,7 @@ namespace Security.Tests
 			Assert.True(SAMLTokenUtils.getAttributeValue((org.w3c.dom.Element)org.w3c.dom.SystemXml.wrap(doc.DocumentElement), "ssin").isEmpty());
 		}
 
-		// J19: EchoResponse maps its headers and files by id, the last of an id winning.
+		// EchoResponse maps its headers and files by id, the last of an id winning.
 		[Fact]
 		public void EchoResponseMapsHeadersAndFilesById()
 		{

@@ -114,7 +114,7 @@ namespace java.util
 
 		int hashCode();
 
-		// Java's default methods of Map (stand-in by issue 9): C# default members whose bodies
+		// Java's default methods of Map: C# default members whose bodies
 		// are the static helpers below, named as IKVM hashes them and in __DefaultMethods.
 		object getOrDefault(object key, object defaultValue) => __ne89a871d7fd7360e6c9d3e3d(this, key, defaultValue);
 
