@@ -93,8 +93,7 @@ namespace be.belvilio.draratro.dics.protocol.v2{
 		public virtual void setBlackTriangle(bool value){
 			// Converts through an int and back, so the stored value is always exactly the boolean
 			// passed in.
-			int num = value ? 1 : 0;
-			blackTriangle = num != 0;
+			blackTriangle = value;
 		}
 		public virtual string getMedicineType(){
 			return medicineType;

@@ -157,8 +157,7 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		{
 			// This mapping of a bool to an int and back to a bool leaves the value unchanged.
 			// Setting true stores true.
-			int num = value ? 1 : 0;
-			this.orphan = (num != 0);
+			this.orphan = value;
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(220)]

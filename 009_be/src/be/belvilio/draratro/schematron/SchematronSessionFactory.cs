@@ -42,7 +42,7 @@ namespace be.belvilio.draratro.schematron
             {
                 // If the class is missing the property is left untouched and
                 // InitialisationException is thrown.
-                Class.forName(name, false, ((Class)(object)ClassLiteral<SchematronSessionFactory>.Value).getClassLoader(getCallerID()), getCallerID());
+                Class.forName(name, false, ClassLiteral<SchematronSessionFactory>.Value.getClassLoader(getCallerID()), getCallerID());
                 SchematronSessionFactory.currentTransformerFactory = java.lang.System.getProperty(JAVAX_XML_TRANSFORM_TRANSFORMER_FACTORY);
                 java.lang.System.setProperty(JAVAX_XML_TRANSFORM_TRANSFORMER_FACTORY, name);
             }

@@ -44,12 +44,12 @@ namespace be.belvilio.draratro.esig.jca
         {
             if (DIGEST_ALGO_BY_SIGNATURE_ALGO_MUTABLE.containsKey(signatureAlgorithm))
             {
-                return (string)(object)DIGEST_ALGO_BY_SIGNATURE_ALGO_MUTABLE.get(signatureAlgorithm);
+                return (string)DIGEST_ALGO_BY_SIGNATURE_ALGO_MUTABLE.get(signatureAlgorithm);
             }
 
             if (DIGEST_ALGO_BY_SIGNATURE_ALGO.containsKey(signatureAlgorithm))
             {
-                return (string)(object)DIGEST_ALGO_BY_SIGNATURE_ALGO.get(signatureAlgorithm);
+                return (string)DIGEST_ALGO_BY_SIGNATURE_ALGO.get(signatureAlgorithm);
             }
             log.error("No digest algorithm registered for signature algorithm [{}]", signatureAlgorithm);
             throw new java.security.NoSuchAlgorithmException(new java.lang.StringBuilder().append("No digest algorithm registered for: ").append(signatureAlgorithm).toString());
@@ -90,7 +90,7 @@ namespace be.belvilio.draratro.esig.jca
             log.debug("engineInitSign for algorithm [{}]", signatureAlgorithm);
             if (!((object)privateKey is ESigPrivateKey))
             {
-                throw new java.security.InvalidKeyException(new java.lang.StringBuilder().append("Expected ").append(((java.lang.Class)(object)ClassLiteral<ESigPrivateKey>.Value).getName()).append(", got: ").append((privateKey != null) ? java.lang.Object.instancehelper_getClass(privateKey).getName() : "null").toString());
+                throw new java.security.InvalidKeyException(new java.lang.StringBuilder().append("Expected ").append(ClassLiteral<ESigPrivateKey>.Value.getName()).append(", got: ").append((privateKey != null) ? java.lang.Object.instancehelper_getClass(privateKey).getName() : "null").toString());
             }
             this.privateKey = (ESigPrivateKey)(object)privateKey;
             // Re-initialising signing discards any input fed so far, in whichever mode is active.
@@ -209,7 +209,7 @@ namespace be.belvilio.draratro.esig.jca
 
         static ESigSignatureSpi()
         {
-            log = org.slf4j.LoggerFactory.getLogger((java.lang.Class)(object)ClassLiteral<ESigSignatureSpi>.Value);
+            log = org.slf4j.LoggerFactory.getLogger(ClassLiteral<ESigSignatureSpi>.Value);
             // Each signature name maps to the JCA digest used to hash locally. NONEwith* names map
             // to null, meaning raw mode.
             java.util.HashMap hashMap = new java.util.HashMap();

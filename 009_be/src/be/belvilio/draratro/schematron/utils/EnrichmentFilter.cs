@@ -33,37 +33,37 @@ namespace be.belvilio.draratro.schematron.utils
 		public override void startElement(string namespaceURI, string localName, string qualifiedName, Attributes atts)
 		{
 			this.ancestors.push(localName);
-			int value = String.instancehelper_equals(namespaceURI, "http://purl.oclc.org/dsdl/svrl") ? 1 : 0;
-			if (value != 0 && (String.instancehelper_equals(localName, "successful-report") || String.instancehelper_equals(localName, "failed-assert")))
+			bool isSvrl = String.instancehelper_equals(namespaceURI, "http://purl.oclc.org/dsdl/svrl");
+			if (isSvrl && (String.instancehelper_equals(localName, "successful-report") || String.instancehelper_equals(localName, "failed-assert")))
 			{
-				string value2 = atts.getValue("location");
-				string text = this.nsMap.fixupXpath(value2);
+				string location = atts.getValue("location");
+				string text = this.nsMap.fixupXpath(location);
 				AttributesImpl attributesImpl = new AttributesImpl(atts);
 				attributesImpl.removeAttribute(attributesImpl.getIndex("location"));
 				attributesImpl.addAttribute("", "location", "location", "CDATA", text);
 				atts = attributesImpl;
 				// The lookup uses the original location with its attribute part trimmed, not the
 				// rewritten one.
-				PhysicalLocation physicalLocation = (PhysicalLocation)this.locMap.@get(Utils.trimAttributePart(value2));
+				PhysicalLocation physicalLocation = (PhysicalLocation)this.locMap.@get(Utils.trimAttributePart(location));
 				if (physicalLocation == null)
 				{
 					// A missing entry only logs. The element is still emitted with the rewritten
 					// location but no line or column.
-					LOG.warn(new StringBuilder().append("Cannot find location of pseudo-XPath: <").append(value2).append(">").toString());
+					LOG.warn(new StringBuilder().append("Cannot find location of pseudo-XPath: <").append(location).append(">").toString());
 				}
 				else
 				{
 					atts = physicalLocation.addAsAttributes(attributesImpl);
 				}
 			}
-			else if (value != 0 && String.instancehelper_equals(localName, "ns-prefix-in-attribute-values"))
+			else if (isSvrl && String.instancehelper_equals(localName, "ns-prefix-in-attribute-values"))
 			{
 				// Incoming mappings are dropped; this filter emits its own right after
 				// schematron-output starts.
 				return;
 			}
 			base.startElement(namespaceURI, localName, qualifiedName, atts);
-			if (value != 0 && String.instancehelper_equals(localName, "schematron-output"))
+			if (isSvrl && String.instancehelper_equals(localName, "schematron-output"))
 			{
 				ArrayList arrayList = this.nsMap.asAttributes();
 				Iterator iterator = arrayList.iterator();

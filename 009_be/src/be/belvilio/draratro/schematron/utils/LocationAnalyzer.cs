@@ -136,7 +136,7 @@ namespace be.belvilio.draratro.schematron.utils
         [LineNumberTable((ushort)22)]
         static LocationAnalyzer()
         {
-            LocationAnalyzer.LOG = LoggerFactory.getLogger((Class)(object)ClassLiteral<LocationAnalyzer>.Value);
+            LocationAnalyzer.LOG = LoggerFactory.getLogger(ClassLiteral<LocationAnalyzer>.Value);
         }
 
         void ContentHandler.startPrefixMapping(string a, string b) => this.startPrefixMapping(a, b);

@@ -126,8 +126,7 @@ namespace be.belvilio.draratro.schematron.validator
 
 		public void setDebugMode(bool debugMode)
 		{
-			int value = debugMode ? 1 : 0;
-			this.debugMode = (value != 0);
+			this.debugMode = debugMode;
 		}
 
 		public void setErrorListener(ErrorListener listener)

@@ -18,7 +18,7 @@ namespace be.draratro.technicalconnector.beid.impl
 	{
 		static CommonsEidBeIDInfoMapper()
 		{
-			CommonsEidBeIDInfoMapper.log = LoggerFactory.getLogger((Class)(object)ClassLiteral<CommonsEidBeIDInfoMapper>.Value);
+			CommonsEidBeIDInfoMapper.log = LoggerFactory.getLogger(ClassLiteral<CommonsEidBeIDInfoMapper>.Value);
 		}
 
 		public CommonsEidBeIDInfoMapper()
@@ -33,16 +33,16 @@ namespace be.draratro.technicalconnector.beid.impl
 			{
 				// The mapper is looked up through Mappers on every call rather than cached in a
 				// field.
-				CommonsEidBeIDInfoMapper.EidMapper eidMapper = (CommonsEidBeIDInfoMapper.EidMapper)Mappers.getMapper((Class)(object)ClassLiteral<CommonsEidBeIDInfoMapper.EidMapper>.Value);
+				CommonsEidBeIDInfoMapper.EidMapper eidMapper = (CommonsEidBeIDInfoMapper.EidMapper)Mappers.getMapper(ClassLiteral<CommonsEidBeIDInfoMapper.EidMapper>.Value);
 				CommonsEidBeIDInfoMapper.log.debug("processing identity file");
 				// Files are read in order identity, address, photo; a failure on any one stops the
 				// rest, and no partly filled BeIDInfo is returned.
 				byte[] array = beIDCard.readFile(FileType.Identity);
-				Identity identity = (Identity)TlvParser.parse(array, (Class)(object)ClassLiteral<Identity>.Value);
+				Identity identity = (Identity)TlvParser.parse(array, ClassLiteral<Identity>.Value);
 				beIDInfo.setIdentity(eidMapper.map(identity));
 				CommonsEidBeIDInfoMapper.log.debug("processing address file");
 				byte[] array2 = beIDCard.readFile(FileType.Address);
-				Address address = (Address)TlvParser.parse(array2, (Class)(object)ClassLiteral<Address>.Value);
+				Address address = (Address)TlvParser.parse(array2, ClassLiteral<Address>.Value);
 				beIDInfo.setAddress(eidMapper.map(address));
 				CommonsEidBeIDInfoMapper.log.debug("processing photo file");
 				beIDInfo.setPhoto(beIDCard.readFile(FileType.Photo));

@@ -56,8 +56,7 @@ namespace be.draratro.technicalconnector.service.etee.impl
       KeyStoreCredential keyStoreCredential = new KeyStoreCredential(location, alias, password);
       // The test fails if the certificate is reported as revoked. An exception while loading or
       // checking fails it too.
-      int num = revocationStatusChecker.isRevoked(keyStoreCredential.getCertificate()) ? 1 : 0;
-      assertFalse(num != 0);
+      assertFalse(revocationStatusChecker.isRevoked(keyStoreCredential.getCertificate()));
     }
 
     [LineNumberTable((ushort) 22)]

@@ -64,8 +64,7 @@ namespace be.draratro.technicalconnector.service.etee.impl
       ConnectorOCSPRevocationStatusChecker revocationStatusChecker = new ConnectorOCSPRevocationStatusChecker();
       // Uses the same instance name and certificate usage as before(), so the added CA entries
       // come from this certificate's own chain.
-      int num = revocationStatusChecker.isRevoked(BeIDCredential.getInstance("test", "Authentication").getCertificate()) ? 1 : 0;
-      assertFalse("Certificate is revoked.", num != 0);
+      assertFalse("Certificate is revoked.", revocationStatusChecker.isRevoked(BeIDCredential.getInstance("test", "Authentication").getCertificate()));
     }
 
     internal static void assertFalse(string message, bool condition)

@@ -118,8 +118,7 @@ namespace be.draratro.technicalconnector.service.etee.impl
     {
       ConnectorRevocationStatusChecker revocationStatusChecker = new ConnectorRevocationStatusChecker();
       // Each test fails if the certificate loaded from its resource is reported as revoked.
-      int num = revocationStatusChecker.isRevoked(ConnectorRevocationStatusCheckerIntegrationTest.generate("/etee/www.draratro.belvilio.be.cer")) ? 1 : 0;
-      assertFalse(num != 0);
+      assertFalse(revocationStatusChecker.isRevoked(ConnectorRevocationStatusCheckerIntegrationTest.generate("/etee/www.draratro.belvilio.be.cer")));
     }
 
     [LineNumberTable(new byte[] {28, 102, 113, 102})]
@@ -129,8 +128,7 @@ namespace be.draratro.technicalconnector.service.etee.impl
     public virtual void testWithSigningCertificate()
     {
       ConnectorRevocationStatusChecker revocationStatusChecker = new ConnectorRevocationStatusChecker();
-      int num = revocationStatusChecker.isRevoked(ConnectorRevocationStatusCheckerIntegrationTest.generate("/etee/servicelist.cer")) ? 1 : 0;
-      assertFalse(num != 0);
+      assertFalse(revocationStatusChecker.isRevoked(ConnectorRevocationStatusCheckerIntegrationTest.generate("/etee/servicelist.cer")));
     }
 
     [LineNumberTable(new byte[] {35, 102, 113, 102})]
@@ -141,8 +139,7 @@ namespace be.draratro.technicalconnector.service.etee.impl
     {
       ConnectorRevocationStatusChecker revocationStatusChecker = new ConnectorRevocationStatusChecker();
       // Only requires that the self-signed certificate is not reported as revoked.
-      int num = revocationStatusChecker.isRevoked(ConnectorRevocationStatusCheckerIntegrationTest.generate("/etee/tsl.draratro.belvilio.be.cer")) ? 1 : 0;
-      assertFalse(num != 0);
+      assertFalse(revocationStatusChecker.isRevoked(ConnectorRevocationStatusCheckerIntegrationTest.generate("/etee/tsl.draratro.belvilio.be.cer")));
     }
 
     [LineNumberTable((ushort) 29)]

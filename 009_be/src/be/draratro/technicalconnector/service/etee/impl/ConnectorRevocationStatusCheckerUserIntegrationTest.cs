@@ -76,8 +76,7 @@ namespace be.draratro.technicalconnector.service.etee.impl
     {
       ConnectorRevocationStatusChecker revocationStatusChecker = new ConnectorRevocationStatusChecker();
       // Fails if the card's authentication certificate is reported as revoked.
-      int num = revocationStatusChecker.isRevoked(BeIDCredential.getInstance(ConnectorRevocationStatusCheckerUserIntegrationTest.INSTANCE_NAME, "Authentication").getCertificate()) ? 1 : 0;
-      assertFalse(num != 0);
+      assertFalse(revocationStatusChecker.isRevoked(BeIDCredential.getInstance(ConnectorRevocationStatusCheckerUserIntegrationTest.INSTANCE_NAME, "Authentication").getCertificate()));
     }
 
     [LineNumberTable((ushort) 27)]
