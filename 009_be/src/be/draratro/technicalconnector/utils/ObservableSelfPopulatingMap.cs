@@ -77,11 +77,11 @@ namespace be.draratro.technicalconnector.utils {
 		[Modifiers(Modifiers.Private | Modifiers.Synthetic)]
 		private object applyMappingAndValidate(Function mappingFunction, object k) {
 			// A null result stores nothing in the delegate, so it is returned without validation.
-			object obj = mappingFunction.apply(k);
-			if (obj != null) {
-				validate(k, obj);
+			object value = mappingFunction.apply(k);
+			if (value != null) {
+				validate(k, value);
 			}
-			return obj;
+			return value;
 		}
 
 		[LineNumberTable(new byte[] {
@@ -90,15 +90,14 @@ namespace be.draratro.technicalconnector.utils {
 		})]
 		[Modifiers(Modifiers.Private | Modifiers.Synthetic)]
 		private object applyRemappingAndValidate(BiFunction remappingFunction, bool isNew, object k, object existing) {
-			bool flag = isNew;
-			object obj = remappingFunction.apply(k, existing);
+			object value = remappingFunction.apply(k, existing);
 			// Only results for keys absent before compute are validated. Remapping an existing key
 			// skips the validator.
-			if (flag && obj != null) {
-				validate(k, obj);
+			if (isNew && value != null) {
+				validate(k, value);
 				
 			}
-			return obj;
+			return value;
 		}
 		
 		[LineNumberTable(new byte[] {
@@ -129,13 +128,13 @@ namespace be.draratro.technicalconnector.utils {
 		[Signature("(TK;TV;)TV;")]
 		public virtual object putIfAbsent(object key, object value) {
 			validate(key, value);
-			bool flag = !@delegate.containsKey(key);
-			object obj = @delegate.putIfAbsent(key, value);
+			bool absent = !@delegate.containsKey(key);
+			object previous = @delegate.putIfAbsent(key, value);
 			// Notifies only when the key was absent and the delegate reports no previous value.
-			if (flag && obj == null) {
+			if (absent && previous == null) {
 				notifyPut(key, value);
 			}
-			return obj;
+			return previous;
 		}
 		
 		[LineNumberTable(new byte[] {
@@ -144,14 +143,14 @@ namespace be.draratro.technicalconnector.utils {
 		})]
 		[Signature("(TK;Ljava/util/function/Function<-TK;+TV;>;)TV;")]
 		public virtual object computeIfAbsent(object key, Function mappingFunction) {
-			bool flag = !@delegate.containsKey(key);
+			bool absent = !@delegate.containsKey(key);
 			// Validation runs inside the delegate's mapping step, so a rejected value throws
 			// before anything is stored.
-			object obj = @delegate.computeIfAbsent(key, new ValidatingMappingFunction(this, mappingFunction));
-			if (flag && obj != null) {
-				notifyPut(key, obj);
+			object value = @delegate.computeIfAbsent(key, new ValidatingMappingFunction(this, mappingFunction));
+			if (absent && value != null) {
+				notifyPut(key, value);
 			}
-			return obj;
+			return value;
 		}
 		
 		[LineNumberTable(new byte[] {
@@ -163,11 +162,11 @@ namespace be.draratro.technicalconnector.utils {
 			// isNew is captured before the call and passed to the remapping wrapper, which uses it
 			// to decide whether to validate.
 			bool isNew = !@delegate.containsKey(key);
-			object obj = @delegate.compute(key, new ValidatingRemappingFunction(this, remappingFunction, isNew));
-			if (isNew && obj != null) {
-				notifyPut(key, obj);
+			object value = @delegate.compute(key, new ValidatingRemappingFunction(this, remappingFunction, isNew));
+			if (isNew && value != null) {
+				notifyPut(key, value);
 			}
-			return obj;
+			return value;
 		}
 		
 		[LineNumberTable(new byte[] {
@@ -179,14 +178,14 @@ namespace be.draratro.technicalconnector.utils {
 			// Only the incoming value is validated. When the key already exists, the merged result
 			// from remappingFunction is stored without validation.
 			validate(key, value);
-			bool flag = !@delegate.containsKey(key);
-			object obj = @delegate.merge(key, value, remappingFunction);
+			bool absent = !@delegate.containsKey(key);
+			object result = @delegate.merge(key, value, remappingFunction);
 			// For a new key the notification carries the stored result, not the incoming value
 			// argument.
-			if ((flag && obj != null)) {
-				notifyPut(key, obj);
+			if (absent && result != null) {
+				notifyPut(key, result);
 			}
-			return obj;
+			return result;
 		}
 		
 		[LineNumberTable(new byte[] {
@@ -200,16 +199,15 @@ namespace be.draratro.technicalconnector.utils {
 			if (onGetPopulatorAction == null || @delegate.containsKey(key)) {
 				return @delegate.get(key);
 			}
-			object obj = key;
 			// A null from the populator stores nothing, so the next lookup calls the populator
 			// again.
-			object obj2 = onGetPopulatorAction.apply(obj);
-			if (obj2 != null) {
+			object value = onGetPopulatorAction.apply(key);
+			if (value != null) {
 				// Goes through put, so a populated value can fail validation and throw, and it
 				// triggers the put action.
-				put(obj, obj2);
+				put(key, value);
 			}
-			return obj2;
+			return value;
 		}
 		
 		[LineNumberTable(new byte[] {
@@ -221,10 +219,9 @@ namespace be.draratro.technicalconnector.utils {
 			if (onGetPopulatorAction == null || @delegate.containsKey(key)) {
 				return @delegate.containsKey(key);
 			}
-			object obj = key;
-			object obj2 = onGetPopulatorAction.apply(obj);
-			if (obj2 != null) {
-				put(obj, obj2);
+			object value = onGetPopulatorAction.apply(key);
+			if (value != null) {
+				put(key, value);
 				return true;
 			}
 			return false;

@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.esig.jca
 		private void registerRsaSignature(Map signatureAttributes, string algo)
 		{
 			ESigProvider esigProvider = this;
-			esigProvider.putService(new ESigProvider.ESignService(this, "Signature", algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
+			esigProvider.putService(new ESigProvider.ESignService(this, TYPE_SIGNATURE, algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
 		}
 
 		[Modifiers(Modifiers.Private | Modifiers.Synthetic)]
@@ -26,7 +26,7 @@ namespace be.belvilio.draratro.esig.jca
 		private void registerEcdsaSignature(Map signatureAttributes, string algo)
 		{
 			ESigProvider esigProvider = this;
-			esigProvider.putService(new ESigProvider.ESignService(this, "Signature", algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
+			esigProvider.putService(new ESigProvider.ESignService(this, TYPE_SIGNATURE, algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
 		}
 
 		[LineNumberTable(new byte[]
@@ -34,10 +34,9 @@ namespace be.belvilio.draratro.esig.jca
 			159, 127, 162, 152, 159, 8, 103, 151,
 			210, 180
 		})]
-		public ESigProvider() : base("ESignProvider", 1.0, "ESign JCA Provider — delegates signing to a SigningService backend")
+		public ESigProvider() : base(NAME, VERSION, INFO)
 		{
-			ESigProvider esigProvider2 = this;
-			esigProvider2.putService(new ESigProvider.ESignService(this, "KeyStore", "ESignProvider", ClassLiteral<ESigKeyStoreSpi>.Value.getName(), null));
+			putService(new ESigProvider.ESignService(this, TYPE_KEYSTORE, NAME, ClassLiteral<ESigKeyStoreSpi>.Value.getName(), null));
 			HashMap hashMap = new HashMap();
 			hashMap.put("SupportedKeyClasses", ClassLiteral<ESigPrivateKey>.Value.getName());
 			ESigProvider.RSA_ALGORITHMS.forEach(new ESigProvider.RsaSignatureRegistration(this, hashMap));

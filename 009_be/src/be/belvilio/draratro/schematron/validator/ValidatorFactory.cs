@@ -45,7 +45,7 @@ namespace be.belvilio.draratro.schematron.validator
 		public ValidatorFactory(string preprocessor, string formatter)
 		{
 		
-			this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
+			this.thePreprocessor = PREPROCESSOR_SVRL_XSLT1;
 			this.factory = TransformerFactory.newInstance();
 			this.listener = this.factory.getErrorListener();
 			this.parameters = new Hashtable();
@@ -59,64 +59,64 @@ namespace be.belvilio.draratro.schematron.validator
 			{
 				if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
-					this.thePreprocessor = "/iso_schematron_message_xslt2.xsl";
+					this.thePreprocessor = PREPROCESSOR_MESSAGE_XSLT2;
 				}
 				else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
-					this.thePreprocessor = "/iso_svrl_for_xslt2.xsl";
+					this.thePreprocessor = PREPROCESSOR_SVRL_XSLT2;
 				}
 				else
 				{
-					this.thePreprocessor = "/iso_svrl_for_xslt2.xsl";
+					this.thePreprocessor = PREPROCESSOR_SVRL_XSLT2;
 				}
 			}
 			else if (String.instancehelper_equalsIgnoreCase(preprocessor, "xslt") || String.instancehelper_equalsIgnoreCase(preprocessor, "xpath") || String.instancehelper_equalsIgnoreCase(preprocessor, "xslt1"))
 			{
 				if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
-					this.thePreprocessor = "/iso_schematron_message.xsl";
+					this.thePreprocessor = PREPROCESSOR_MESSAGE_XSLT1;
 				}
 				else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
-					this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
+					this.thePreprocessor = PREPROCESSOR_SVRL_XSLT1;
 				}
 				else
 				{
-					this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
+					this.thePreprocessor = PREPROCESSOR_SVRL_XSLT1;
 				}
 			}
 			else if (String.instancehelper_equalsIgnoreCase(preprocessor, "1.5") || String.instancehelper_equalsIgnoreCase(preprocessor, "1.6") || String.instancehelper_equalsIgnoreCase(preprocessor, "old"))
 			{
 				if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
-					this.thePreprocessor = "/schematron-message1-6_XT.xsl";
+					this.thePreprocessor = PREPROCESSOR_MESSAGE_OLD;
 				}
 				else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 				{
-					this.thePreprocessor = "/iso_svrl_1.6.xsl";
+					this.thePreprocessor = PREPROCESSOR_SVRL_OLD;
 				}
 				else
 				{
-					this.thePreprocessor = "/iso_svrl_1.6.xsl";
+					this.thePreprocessor = PREPROCESSOR_SVRL_OLD;
 				}
 			}
 			else if (String.instancehelper_equalsIgnoreCase("message", formatter))
 			{
-				this.thePreprocessor = "/iso_schematron_message.xsl";
+				this.thePreprocessor = PREPROCESSOR_MESSAGE_XSLT1;
 			}
 			else if (String.instancehelper_equalsIgnoreCase("terminate", formatter))
 			{
-				this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
+				this.thePreprocessor = PREPROCESSOR_SVRL_XSLT1;
 			}
 			else
 			{
-				this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
+				this.thePreprocessor = PREPROCESSOR_SVRL_XSLT1;
 			}
 			// All three stylesheets are loaded here, so a missing resource fails at construction
 			// rather than in newValidator.
 			this.preprocessor = this.resolvePreprocessor();
-			this.include_preprocessor = this.resolvePreprocessor("/iso_dsdl_include.xsl");
-			this.abstract_preprocessor = this.resolvePreprocessor("/iso_abstract_expand.xsl");
+			this.include_preprocessor = this.resolvePreprocessor(INCLUDE_PREPROCESSOR);
+			this.abstract_preprocessor = this.resolvePreprocessor(ABSTRACT_PREPROCESSOR);
 		}
 
 		public void setResolver(Class theResolver)
@@ -148,25 +148,25 @@ namespace be.belvilio.draratro.schematron.validator
 		{
 			bool reload = this.sourcesUsed;
 			this.sourcesUsed = true;
-			Transformer transformer = this.factory.newTransformer(reload ? this.resolvePreprocessor("/iso_dsdl_include.xsl") : this.include_preprocessor);
-			Transformer transformer2 = this.factory.newTransformer(reload ? this.resolvePreprocessor("/iso_abstract_expand.xsl") : this.abstract_preprocessor);
+			Transformer includeTransformer = this.factory.newTransformer(reload ? this.resolvePreprocessor(INCLUDE_PREPROCESSOR) : this.include_preprocessor);
+			Transformer abstractTransformer = this.factory.newTransformer(reload ? this.resolvePreprocessor(ABSTRACT_PREPROCESSOR) : this.abstract_preprocessor);
 			// This is set after the first two transformers are built, so on this call it only
 			// affects the chosen skeleton. The factory keeps the resolver afterwards, so later
 			// calls build all steps with whichever resolver was set last.
 			this.factory.setURIResolver(new XSLTURIFinder());
-			Transformer transformer3 = this.factory.newTransformer((reload && this.thePreprocessor != null) ? this.resolvePreprocessor() : this.preprocessor);
-			transformer.setErrorListener(this.listener);
-			transformer2.setErrorListener(this.listener);
-			transformer3.setErrorListener(this.listener);
+			Transformer skeletonTransformer = this.factory.newTransformer((reload && this.thePreprocessor != null) ? this.resolvePreprocessor() : this.preprocessor);
+			includeTransformer.setErrorListener(this.listener);
+			abstractTransformer.setErrorListener(this.listener);
+			skeletonTransformer.setErrorListener(this.listener);
 			if (!this.parameters.isEmpty())
 			{
 				Enumeration enumeration = this.parameters.keys();
 				while (enumeration.hasMoreElements())
 				{
-					string text = (string)enumeration.nextElement();
-					transformer3.setParameter(text, this.parameters.@get(text));
-					transformer2.setParameter(text, this.parameters.@get(text));
-					transformer.setParameter(text, this.parameters.@get(text));
+					string name = (string)enumeration.nextElement();
+					skeletonTransformer.setParameter(name, this.parameters.@get(name));
+					abstractTransformer.setParameter(name, this.parameters.@get(name));
+					includeTransformer.setParameter(name, this.parameters.@get(name));
 				}
 			}
 			if (!this.factory.getFeature("http://javax.xml.transform.stream.StreamResult/feature"))
@@ -175,15 +175,15 @@ namespace be.belvilio.draratro.schematron.validator
 				throw new TransformerConfigurationException(message);
 			}
 			Interim interim = new Interim(schema.getSystemId());
-			DOMResult dOMResult = new DOMResult();
+			DOMResult includedResult = new DOMResult();
 			// Intermediate results stay in memory as DOM, and each step reads the previous step's
 			// node.
-			transformer.transform(schema, dOMResult);
-			DOMResult dOMResult2 = new DOMResult();
-			DOMSource source = new DOMSource(dOMResult.getNode());
-			transformer2.transform(source, dOMResult2);
-			DOMSource source2 = new DOMSource(dOMResult2.getNode());
-			transformer3.transform(source2, interim.makeEmptyResult());
+			includeTransformer.transform(schema, includedResult);
+			DOMResult expandedResult = new DOMResult();
+			DOMSource includedSource = new DOMSource(includedResult.getNode());
+			abstractTransformer.transform(includedSource, expandedResult);
+			DOMSource expandedSource = new DOMSource(expandedResult.getNode());
+			skeletonTransformer.transform(expandedSource, interim.makeEmptyResult());
 			if (this.debugMode)
 			{
 				// Debug mode writes the generated validator stylesheet to a new temp file, which
@@ -208,7 +208,7 @@ namespace be.belvilio.draratro.schematron.validator
 
 		private Source resolveDefaultPreprocessor()
 		{
-			return this.resolvePreprocessor("/iso_svrl_for_xslt1.xsl");
+			return this.resolvePreprocessor(PREPROCESSOR_SVRL_XSLT1);
 		}
 
 		private Source resolvePreprocessor(string stylesheet)
@@ -232,14 +232,14 @@ namespace be.belvilio.draratro.schematron.validator
 		public ValidatorFactory()
 		{
 
-			this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
+			this.thePreprocessor = PREPROCESSOR_SVRL_XSLT1;
 			this.factory = TransformerFactory.newInstance();
 			this.listener = this.factory.getErrorListener();
 			this.parameters = new Hashtable();
 			this.debugMode = false;
 			this.preprocessor = this.resolveDefaultPreprocessor();
-			this.include_preprocessor = this.resolvePreprocessor("/iso_dsdl_include.xsl");
-			this.abstract_preprocessor = this.resolvePreprocessor("/iso_abstract_expand.xsl");
+			this.include_preprocessor = this.resolvePreprocessor(INCLUDE_PREPROCESSOR);
+			this.abstract_preprocessor = this.resolvePreprocessor(ABSTRACT_PREPROCESSOR);
 		}
 
 		/// <summary>
@@ -249,7 +249,7 @@ namespace be.belvilio.draratro.schematron.validator
 		public ValidatorFactory(Source preprocessor)
 		{
 
-			this.thePreprocessor = "/iso_svrl_for_xslt1.xsl";
+			this.thePreprocessor = PREPROCESSOR_SVRL_XSLT1;
 			this.factory = TransformerFactory.newInstance();
 			this.listener = this.factory.getErrorListener();
 			this.parameters = new Hashtable();
@@ -261,8 +261,8 @@ namespace be.belvilio.draratro.schematron.validator
 			}
 			this.preprocessor = preprocessor;
 			this.thePreprocessor = null;
-			this.include_preprocessor = this.resolvePreprocessor("/iso_dsdl_include.xsl");
-			this.abstract_preprocessor = this.resolvePreprocessor("/iso_abstract_expand.xsl");
+			this.include_preprocessor = this.resolvePreprocessor(INCLUDE_PREPROCESSOR);
+			this.abstract_preprocessor = this.resolvePreprocessor(ABSTRACT_PREPROCESSOR);
 		}
 
 		public ErrorListener getErrorListener()

@@ -37,12 +37,12 @@ namespace be.draratro.technicalconnector.beid.impl
 				CommonsEidBeIDInfoMapper.log.debug("processing identity file");
 				// Files are read in order identity, address, photo; a failure on any one stops the
 				// rest, and no partly filled BeIDInfo is returned.
-				byte[] array = beIDCard.readFile(FileType.Identity);
-				Identity identity = (Identity)TlvParser.parse(array, ClassLiteral<Identity>.Value);
+				byte[] identityFile = beIDCard.readFile(FileType.Identity);
+				Identity identity = (Identity)TlvParser.parse(identityFile, ClassLiteral<Identity>.Value);
 				beIDInfo.setIdentity(eidMapper.map(identity));
 				CommonsEidBeIDInfoMapper.log.debug("processing address file");
-				byte[] array2 = beIDCard.readFile(FileType.Address);
-				Address address = (Address)TlvParser.parse(array2, ClassLiteral<Address>.Value);
+				byte[] addressFile = beIDCard.readFile(FileType.Address);
+				Address address = (Address)TlvParser.parse(addressFile, ClassLiteral<Address>.Value);
 				beIDInfo.setAddress(eidMapper.map(address));
 				CommonsEidBeIDInfoMapper.log.debug("processing photo file");
 				beIDInfo.setPhoto(beIDCard.readFile(FileType.Photo));
@@ -60,12 +60,11 @@ namespace be.draratro.technicalconnector.beid.impl
 				// Every read or parse failure in the try block, for any of the three files, is
 				// reported under this single error value, with the cause's message as its only
 				// argument.
-				TechnicalConnectorExceptionValues technicalConnectorExceptionValues = TechnicalConnectorExceptionValues.UNPARSEABLE_KEYSTORE_RESPONSE;
-				object[] array4 = new object[]
+				object[] arguments = new object[]
 				{
 					Throwable.instancehelper_getMessage(ex)
 				};
-				throw new TechnicalConnectorException(technicalConnectorExceptionValues, ex, array4);
+				throw new TechnicalConnectorException(TechnicalConnectorExceptionValues.UNPARSEABLE_KEYSTORE_RESPONSE, ex, arguments);
 			}
 			return beIDInfo;
 		}

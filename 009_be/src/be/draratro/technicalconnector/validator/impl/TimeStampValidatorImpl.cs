@@ -44,15 +44,15 @@ namespace be.draratro.technicalconnector.validator.impl
 		
 		private static void validateSigningCertificateAttribute(global::org.bouncycastle.tsp.TimeStampToken tsToken)
 		{
-			global::org.bouncycastle.asn1.cms.Attribute attribute = tsToken.getSignedAttributes().get(global::org.bouncycastle.asn1.pkcs.PKCSObjectIdentifiers.id_aa_signingCertificate);
-			global::org.bouncycastle.asn1.cms.Attribute attribute2 = tsToken.getSignedAttributes().get(global::org.bouncycastle.asn1.pkcs.PKCSObjectIdentifiers.id_aa_signingCertificateV2);
+			global::org.bouncycastle.asn1.cms.Attribute attributeV1 = tsToken.getSignedAttributes().get(global::org.bouncycastle.asn1.pkcs.PKCSObjectIdentifiers.id_aa_signingCertificate);
+			global::org.bouncycastle.asn1.cms.Attribute attributeV2 = tsToken.getSignedAttributes().get(global::org.bouncycastle.asn1.pkcs.PKCSObjectIdentifiers.id_aa_signingCertificateV2);
 			// Having neither attribute and having both are both rejected; only exactly one of V1
 			// or V2 passes.
-			if (attribute == null && attribute2 == null)
+			if (attributeV1 == null && attributeV2 == null)
 			{
 				throw new global::be.draratro.technicalconnector.exception.InvalidTimeStampException("No signing certificate attribute (V1 or V2) present.");
 			}
-			if (attribute != null && attribute2 != null)
+			if (attributeV1 != null && attributeV2 != null)
 			{
 				throw new global::be.draratro.technicalconnector.exception.InvalidTimeStampException("Both signing certificate attributes (V1 and V2) are present; exactly one is required.");
 			}

@@ -28,43 +28,42 @@ namespace be.belvilio.draratro.esig.beid.pkcs11 {
 			try {
 				PKCS11 instance = PKCS11.getInstance(BEID_DLL, "C_GetFunctionList", null, false);
 				long[] slotList = instance.C_GetSlotList(true);
-				KeyStore keyStore = null;
-				KeyStore keyStore2 = null;
-				var array = slotList;
-				foreach (var slotId in array) {
+				KeyStore beidKeyStore = null;
+				KeyStore beidxKeyStore = null;
+				foreach (var slotId in slotList) {
 					string slotDescr =
 						java.lang.String.instancehelper_trim(new string(instance.C_GetSlotInfo(slotId).slotDescription));
-					KeyStore keyStore3 = initSlot(slotId);
+					KeyStore slotKeyStore = initSlot(slotId);
 					// Slots whose keystore cannot be opened are skipped rather than failing the
 					// whole scan.
-					if (keyStore3 == null) {
+					if (slotKeyStore == null) {
 						continue;
 					}
 
 					// Slots are classified by the trimmed description prefix; every slot without
 					// the prefix counts as a plain BeID.
 					if (slotDescr.StartsWith(BEIDX_PREFIX, System.StringComparison.Ordinal)) {
-						if (keyStore2 != null) {
+						if (beidxKeyStore != null) {
 							log.warn("Multiple beidx keystores found! Using slot {}", java.lang.Long.valueOf(slotId));
 						}
 
-						keyStore2 = keyStore3;
+						beidxKeyStore = slotKeyStore;
 					}
 					else {
-						if (keyStore != null) {
+						if (beidKeyStore != null) {
 							log.warn("Multiple beid keystores found! Using slot {}", java.lang.Long.valueOf(slotId));
 						}
 
-						keyStore = keyStore3;
+						beidKeyStore = slotKeyStore;
 					}
 				}
 
 				// A plain BeID is required; the remote-signature keystore may stay null.
-				if (keyStore == null) {
+				if (beidKeyStore == null) {
 					throw new java.lang.IllegalStateException("No BeID present on system");
 				}
 
-				return new PKCS11SigningService(keyStore, keyStore2);
+				return new PKCS11SigningService(beidKeyStore, beidxKeyStore);
 			}
 			catch (PKCS11Exception pkcs11Exception) {
 				throw new java.lang.RuntimeException("Failed to initialize PKCS11", pkcs11Exception);
@@ -146,9 +145,8 @@ namespace be.belvilio.draratro.esig.beid.pkcs11 {
 			}
 
 			ArrayList arrayList = new ArrayList(chain.Length);
-			java.security.cert.Certificate[] array = chain;
-			for (int i = 0; i < array.Length; i++) {
-				java.security.cert.Certificate certificate = array[i];
+			for (int i = 0; i < chain.Length; i++) {
+				java.security.cert.Certificate certificate = chain[i];
 				arrayList.add((java.security.cert.X509Certificate) certificate);
 			}
 
@@ -193,11 +191,11 @@ namespace be.belvilio.draratro.esig.beid.pkcs11 {
 			Provider provider = null;
 			try {
 				KeyStore keyStore = resolveKeyStore(alias);
-				string alias2 = (!java.lang.String.instancehelper_equals("Remote-Signature", alias))
+				string keyAlias = (!java.lang.String.instancehelper_equals("Remote-Signature", alias))
 					? alias
 					: "Signature";
 				// The key is fetched with a null password, relying on card-level authentication.
-				PrivateKey privateKey = (PrivateKey) keyStore.getKey(alias2, null);
+				PrivateKey privateKey = (PrivateKey) keyStore.getKey(keyAlias, null);
 				provider = keyStore.getProvider();
 				// Registering the keystore's provider lets Signature.getInstance below find an
 				// implementation that accepts the token key. It is removed again in finally.

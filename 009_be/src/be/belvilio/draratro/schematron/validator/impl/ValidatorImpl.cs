@@ -38,46 +38,46 @@ namespace be.belvilio.draratro.schematron.validator.impl
 				transformer.setOutputProperty("encoding", encoding);
 			}
 			transformer.setOutputProperty("standalone", "no");
-			string text = xml.getSystemId();
-			string text2 = "";
+			string entry = xml.getSystemId();
+			string archive = "";
 			// For archive entries, the part before the last "!" is the archive and the rest is the
 			// entry path.
-			if (text != null && (String.instancehelper_startsWith(text, "jar:") || String.instancehelper_startsWith(text, "zip:")))
+			if (entry != null && (String.instancehelper_startsWith(entry, "jar:") || String.instancehelper_startsWith(entry, "zip:")))
 			{
-				text2 = String.instancehelper_substring(text, 0, String.instancehelper_lastIndexOf(text, "!"));
-				text = String.instancehelper_substring(text, String.instancehelper_lastIndexOf(text, "!") + 1);
+				archive = String.instancehelper_substring(entry, 0, String.instancehelper_lastIndexOf(entry, "!"));
+				entry = String.instancehelper_substring(entry, String.instancehelper_lastIndexOf(entry, "!") + 1);
 			}
 			if (anp != null && String.instancehelper_length(anp) > 0)
 			{
 				transformer.setParameter("archiveNameParameter", anp);
 			}
-			else if (text2 != null && String.instancehelper_length(text2) > 0)
+			else if (archive != null && String.instancehelper_length(archive) > 0)
 			{
-				transformer.setParameter("archiveNameParameter", String.instancehelper_substring(text2, String.instancehelper_lastIndexOf(text2, "/") + 1));
+				transformer.setParameter("archiveNameParameter", String.instancehelper_substring(archive, String.instancehelper_lastIndexOf(archive, "/") + 1));
 			}
 			if (adp != null && String.instancehelper_length(adp) > 0)
 			{
 				transformer.setParameter("archiveDirParameter", adp);
 			}
-			else if (text2 != null && String.instancehelper_length(text2) > 0 && String.instancehelper_lastIndexOf(text2, "/") > -1)
+			else if (archive != null && String.instancehelper_length(archive) > 0 && String.instancehelper_lastIndexOf(archive, "/") > -1)
 			{
-				transformer.setParameter("archiveDirParameter", String.instancehelper_substring(text2, 0, String.instancehelper_lastIndexOf(text2, "/")));
+				transformer.setParameter("archiveDirParameter", String.instancehelper_substring(archive, 0, String.instancehelper_lastIndexOf(archive, "/")));
 			}
 			if (fnp != null && String.instancehelper_length(fnp) > 0)
 			{
 				transformer.setParameter("fileNameParameter", fnp);
 			}
-			else if (text != null && String.instancehelper_length(text) > 0)
+			else if (entry != null && String.instancehelper_length(entry) > 0)
 			{
-				transformer.setParameter("fileNameParameter", String.instancehelper_substring(text, String.instancehelper_lastIndexOf(text, "/") + 1));
+				transformer.setParameter("fileNameParameter", String.instancehelper_substring(entry, String.instancehelper_lastIndexOf(entry, "/") + 1));
 			}
 			if (fdp != null && String.instancehelper_length(fdp) > 0)
 			{
 				transformer.setParameter("fileDirParameter", fdp);
 			}
-			else if (text != null && String.instancehelper_length(text) > 0 && String.instancehelper_lastIndexOf(text, "/") > -1)
+			else if (entry != null && String.instancehelper_length(entry) > 0 && String.instancehelper_lastIndexOf(entry, "/") > -1)
 			{
-				transformer.setParameter("fileDirParameter", String.instancehelper_substring(text, 0, String.instancehelper_lastIndexOf(text, "/")));
+				transformer.setParameter("fileDirParameter", String.instancehelper_substring(entry, 0, String.instancehelper_lastIndexOf(entry, "/")));
 			}
 			StringWriter stringWriter = new StringWriter();
 			transformer.transform(xml, new StreamResult(stringWriter));

@@ -124,14 +124,14 @@ namespace be.belvilio.draratro.technicalconnector.services.validation.impl
 		})]
 		private static string getDefaultLocation()
 		{
-			string obj = ProjectMessageValidatorImpl.config.getProperty("be.belvilio.draratro.technicalconnector.services.validation.schematron");
+			string location = ProjectMessageValidatorImpl.config.getProperty(PROP_SCHEMATRONS_XML);
 
 
 			// Blank counts as unset: null, empty or whitespace-only values fall through to the
 			// built-in location.
-			if (StringUtils.isNotBlank(java.lang.CharSequence.Cast(obj)))
+			if (StringUtils.isNotBlank(java.lang.CharSequence.Cast(location)))
 			{
-				return obj;
+				return location;
 			}
 			return "https://standards.example/schematrons/prod/overview";
 		}
@@ -198,29 +198,29 @@ namespace be.belvilio.draratro.technicalconnector.services.validation.impl
 			{
 				// The default location is used only if the property is absent here;
 				// getDefaultLocation also falls back to it when the property is present but blank.
-				string property = ConfigFactory.getConfigValidator().getProperty("be.belvilio.draratro.technicalconnector.services.validation.schematron", ProjectMessageValidatorImpl.getDefaultLocation());
+				string location = ConfigFactory.getConfigValidator().getProperty(PROP_SCHEMATRONS_XML, ProjectMessageValidatorImpl.getDefaultLocation());
 				// The configured location is a base name: ".xml" is appended, so a value
 				// "x/overview" reads "x/overview.xml".
-				Document document = ConnectorXmlUtils.toDocument(ConnectorIOUtils.getResourceAsByteArray(new java.lang.StringBuilder().append(property).append(".xml").toString()));
-				NodeList elementsByTagNameNS = document.getElementsByTagNameNS("urn:be:belvilio:draratro:standards:validation:v1", "schematron");
-				for (int i = 0; i < elementsByTagNameNS.getLength(); i++)
+				Document document = ConnectorXmlUtils.toDocument(ConnectorIOUtils.getResourceAsByteArray(new java.lang.StringBuilder().append(location).append(".xml").toString()));
+				NodeList entries = document.getElementsByTagNameNS(URI, "schematron");
+				for (int i = 0; i < entries.getLength(); i++)
 				{
-					Element element = (Element)elementsByTagNameNS.item(i);
+					Element element = (Element)entries.item(i);
 					// Each schematron element must have path, name and hash children; item(0) of a
 					// missing child is null and getTextContent then throws outside the catch
 					// below.
-					string path = StringUtils.trim(element.getElementsByTagNameNS("urn:be:belvilio:draratro:standards:validation:v1", "path").item(0).getTextContent());
-					string text = StringUtils.trim(element.getElementsByTagNameNS("urn:be:belvilio:draratro:standards:validation:v1", "name").item(0).getTextContent());
-					string hash = StringUtils.trim(element.getElementsByTagNameNS("urn:be:belvilio:draratro:standards:validation:v1", "hash").item(0).getTextContent());
+					string path = StringUtils.trim(element.getElementsByTagNameNS(URI, "path").item(0).getTextContent());
+					string name = StringUtils.trim(element.getElementsByTagNameNS(URI, "name").item(0).getTextContent());
+					string hash = StringUtils.trim(element.getElementsByTagNameNS(URI, "hash").item(0).getTextContent());
 					// A name seen twice in the catalogue is reloaded only if its hash differs, and
 					// the later entry then replaces the earlier one; equal hashes keep the first
 					// entry.
-					if (!ProjectMessageValidatorImpl.schematrons.containsKey((object)text) || !((ProjectMessageValidatorImpl.Schematron)ProjectMessageValidatorImpl.schematrons.get((object)text)).getHash().Equals((object)hash))
+					if (!ProjectMessageValidatorImpl.schematrons.containsKey(name) || !((ProjectMessageValidatorImpl.Schematron)ProjectMessageValidatorImpl.schematrons.get(name)).getHash().Equals(hash))
 					{
 						byte[] resourceAsByteArray = ConnectorIOUtils.getResourceAsByteArray(path);
 						// The Schematron name field receives the path, not the catalogue name; the
 						// map key is the name.
-						ProjectMessageValidatorImpl.schematrons.put((object)text, (object)new ProjectMessageValidatorImpl.Schematron(path, hash, resourceAsByteArray));
+						ProjectMessageValidatorImpl.schematrons.put(name, new ProjectMessageValidatorImpl.Schematron(path, hash, resourceAsByteArray));
 					}
 				}
 			}
