@@ -62,7 +62,7 @@ namespace be.belvilio.draratro.schematron
         public static void stopSaxon()
         {
             // Calling this before initSaxon finds null here and clears the property.
-            if ((object)SchematronSessionFactory.currentTransformerFactory == null)
+            if (SchematronSessionFactory.currentTransformerFactory == null)
                 java.lang.System.clearProperty(JAVAX_XML_TRANSFORM_TRANSFORMER_FACTORY);
             else
                 java.lang.System.setProperty(JAVAX_XML_TRANSFORM_TRANSFORMER_FACTORY, SchematronSessionFactory.currentTransformerFactory);
@@ -76,7 +76,7 @@ namespace be.belvilio.draratro.schematron
         /// </summary>
         internal static CallerID getCallerID()
         {
-            if ((object)callerID == null)
+            if (callerID == null)
                 callerID = new FactoryCallerID();
             return callerID;
         }

@@ -322,7 +322,7 @@ namespace be.draratro.technicalconnector.utils {
 			}
 			
 			internal static BiConsumer create(ObservableSelfPopulatingMap owner) {
-				return (BiConsumer)(object)new ObservableSelfPopulatingMap.PutAllConsumer(owner);
+				return new ObservableSelfPopulatingMap.PutAllConsumer(owner);
 			}
 
 			[HideFromJava]
@@ -348,7 +348,7 @@ namespace be.draratro.technicalconnector.utils {
 			}
 			
 			internal static Function create(ObservableSelfPopulatingMap owner, Function function) {
-				return (Function)(object)new ObservableSelfPopulatingMap.ValidatingMappingFunction(owner, function);
+				return new ObservableSelfPopulatingMap.ValidatingMappingFunction(owner, function);
 			}
 			
 			[HideFromJava]
@@ -378,7 +378,7 @@ namespace be.draratro.technicalconnector.utils {
 			}
 			
 			internal static BiFunction create(ObservableSelfPopulatingMap owner, BiFunction biFunction, bool flag) {
-				return (BiFunction)(object)new ObservableSelfPopulatingMap.ValidatingRemappingFunction(owner, biFunction, flag);
+				return new ObservableSelfPopulatingMap.ValidatingRemappingFunction(owner, biFunction, flag);
 			}
 			
 			[HideFromJava]

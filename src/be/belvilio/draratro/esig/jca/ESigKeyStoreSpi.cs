@@ -63,11 +63,11 @@ namespace be.belvilio.draratro.esig.jca
         {
             // Only the parameter type that carries a signing service is accepted. Any other
             // parameter, including null, is rejected before any state changes.
-            if (!((object)param is ESigKeyStoreParameters))
+            if (!(param is ESigKeyStoreParameters))
             {
-                throw new java.io.IOException(new java.lang.StringBuilder().append("param must be an instance of ").append(((java.lang.Class)(object)ClassLiteral<ESigKeyStoreParameters>.Value).getName()).toString());
+                throw new java.io.IOException(new java.lang.StringBuilder().append("param must be an instance of ").append(ClassLiteral<ESigKeyStoreParameters>.Value.getName()).toString());
             }
-            signingService = ((ESigKeyStoreParameters)(object)param).getSigningService();
+            signingService = ((ESigKeyStoreParameters)param).getSigningService();
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace be.belvilio.draratro.esig.jca
 
             internal static java.util.function.Function create(ESigKeyStoreSpi owner)
             {
-                return (java.util.function.Function)(object)new CertificateChainLoader(owner);
+                return new CertificateChainLoader(owner);
             }
 
             public object apply(object value)
@@ -216,7 +216,7 @@ namespace be.belvilio.draratro.esig.jca
 
         static ESigKeyStoreSpi()
         {
-            log = org.slf4j.LoggerFactory.getLogger((java.lang.Class)(object)ClassLiteral<ESigKeyStoreSpi>.Value);
+            log = org.slf4j.LoggerFactory.getLogger(ClassLiteral<ESigKeyStoreSpi>.Value);
         }
     }
 }

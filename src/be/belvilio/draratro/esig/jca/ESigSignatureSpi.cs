@@ -88,11 +88,11 @@ namespace be.belvilio.draratro.esig.jca
         protected internal override void engineInitSign(java.security.PrivateKey privateKey)
         {
             log.debug("engineInitSign for algorithm [{}]", signatureAlgorithm);
-            if (!((object)privateKey is ESigPrivateKey))
+            if (!(privateKey is ESigPrivateKey))
             {
                 throw new java.security.InvalidKeyException(new java.lang.StringBuilder().append("Expected ").append(ClassLiteral<ESigPrivateKey>.Value.getName()).append(", got: ").append((privateKey != null) ? java.lang.Object.instancehelper_getClass(privateKey).getName() : "null").toString());
             }
-            this.privateKey = (ESigPrivateKey)(object)privateKey;
+            this.privateKey = (ESigPrivateKey)privateKey;
             // Re-initialising signing discards any input fed so far, in whichever mode is active.
             if (messageDigest != null)
             {

@@ -74,14 +74,14 @@ namespace be.belvilio.draratro.schematron.utils
                 string str = nsMap.prefixForNs(uri);
                 // Only the first prefix seen for a URI is kept; later elements using another
                 // prefix for the same URI are not recorded.
-                if ((object)str == null)
+                if (str == null)
                 {
                     string prefix = (string)null;
                     // The prefix is the part of qName before the first colon, e.g. "hl7:id" gives
                     // "hl7"; a qName without a colon marks a default-namespace element.
                     if (String.instancehelper_indexOf(qName, ":") != -1)
                         prefix = String.instancehelper_substring(qName, 0, String.instancehelper_indexOf(qName, ":"));
-                    if ((object)prefix != null)
+                    if (prefix != null)
                         nsMap.registerMapping(prefix, uri);
                     else
                         nsMap.registerUnprefixed(uri);

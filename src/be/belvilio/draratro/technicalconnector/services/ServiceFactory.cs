@@ -61,10 +61,10 @@ namespace be.belvilio.draratro.technicalconnector.services
 			// The keys written here must match the ones ProjectMessageValidatorImpl.initialize
 			// checks, or initialization fails with a missing-param error.
 			java.util.HashMap hashMap = new java.util.HashMap();
-			hashMap.put((object)"schematronProject", (object)projectMessage);
+			hashMap.put("schematronProject", projectMessage);
 			// The schematron validator is fetched before the project validator is built and passed
 			// in by reference through the map.
-			hashMap.put((object)"schematronValidator", (object)getSchematronValidator());
+			hashMap.put("schematronValidator", getSchematronValidator());
 			return (ProjectMessageValidator)new ConfigurableFactoryHelper(ClassLiteral<ProjectMessageValidator>.Value.getName(), ClassLiteral<ProjectMessageValidatorImpl>.Value.getName()).getImplementation((java.util.Map)hashMap);
 		}
 	}

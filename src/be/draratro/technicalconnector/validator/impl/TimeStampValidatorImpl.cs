@@ -22,7 +22,7 @@ namespace be.draratro.technicalconnector.validator.impl
 			{
 				// A keystore that cannot list its aliases leaves an empty list, so every later
 				// validation fails with InvalidTimeStampException and a null cause.
-				log.warn("Failed to load keystore aliases: {}", (object)global::java.lang.Throwable.instancehelper_getMessage(ex));
+				log.warn("Failed to load keystore aliases: {}", global::java.lang.Throwable.instancehelper_getMessage(ex));
 				return global::java.util.Collections.emptyList();
 			}
 		}
@@ -78,9 +78,9 @@ namespace be.draratro.technicalconnector.validator.impl
 					// An alias with no certificate yields null, and the resulting exception is
 					// caught like any other per-alias failure.
 					global::java.security.cert.X509Certificate certificate = (global::java.security.cert.X509Certificate)keyStore.getCertificate(key);
-					log.debug("Validating timestamp against alias [{}]: [{}]", (object)key, (object)certificate.getSubjectX500Principal().getName("RFC1779"));
+					log.debug("Validating timestamp against alias [{}]: [{}]", key, certificate.getSubjectX500Principal().getName("RFC1779"));
 					tsToken.validate(buildVerifier(certificate));
-					log.debug("TimeStampToken is valid (matched alias [{}])", (object)key);
+					log.debug("TimeStampToken is valid (matched alias [{}])", key);
 					return;
 				}
 				catch (global::System.Exception thrown)
@@ -95,7 +95,7 @@ namespace be.draratro.technicalconnector.validator.impl
 					// Only the last failure is kept, so the cause of the final exception comes
 					// from the last alias tried.
 					lastException = ex;
-					log.debug("TimeStampToken not valid with alias [{}]: {}", (object)key, (object)global::java.lang.Throwable.instancehelper_getMessage(ex));
+					log.debug("TimeStampToken not valid with alias [{}]: {}", key, global::java.lang.Throwable.instancehelper_getMessage(ex));
 				}
 			}
 			// This is also reached when there are no aliases, with lastException still null.
@@ -108,7 +108,7 @@ namespace be.draratro.technicalconnector.validator.impl
 			{
 				return;
 			}
-			log.debug("Validating TimeStampToken with SerialNumber [{}]", (object)info.getSerialNumber());
+			log.debug("Validating TimeStampToken with SerialNumber [{}]", info.getSerialNumber());
 			global::java.util.Optional.ofNullable(info.getTsa()).map(TsaNameExtractor.getInstance()).ifPresent(TsaNameLogger.getInstance());
 		}
 		
@@ -154,7 +154,7 @@ namespace be.draratro.technicalconnector.validator.impl
 
 		private static void logTsaName(global::org.bouncycastle.asn1.x500.X500Name name)
 		{
-			log.debug("TSA name from token: [{}]", (object)name);
+			log.debug("TSA name from token: [{}]", name);
 		}
 		
 		public TimeStampValidatorImpl()

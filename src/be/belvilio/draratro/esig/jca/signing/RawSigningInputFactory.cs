@@ -98,7 +98,7 @@ namespace be.belvilio.draratro.esig.jca.signing
             {
                 throw new java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("Unsupported key algorithm: ").append(algorithm).toString());
             }
-            byte[] prefix = (byte[])(object)DIGEST_INFO_PREFIXES.get(digestAlgo);
+            byte[] prefix = (byte[])DIGEST_INFO_PREFIXES.get(digestAlgo);
             if (prefix == null)
             {
                 throw new java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("Unsupported digest algorithm for RSA DigestInfo wrapping: ").append(digestAlgo).toString());

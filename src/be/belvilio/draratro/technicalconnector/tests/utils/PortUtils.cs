@@ -15,7 +15,7 @@ namespace be.belvilio.draratro.technicalconnector.tests.utils
 		public static int randomPort()
 		{
 			// Yields 10000 to 20000 inclusive, because rounding lets both ends occur.
-			return (int)(10000L + java.lang.Math.round(java.lang.Math.random() * 10000.0));
+			return (int)(MAGIC_10000 + java.lang.Math.round(java.lang.Math.random() * MAGIC_10000));
 		}
 
 		public static bool freePort(int freePort)

@@ -96,7 +96,7 @@ namespace be.belvilio.draratro.technicalconnector.services.validation.impl
 		private static void contains(java.util.Map parameterMap, string parameter)
 		{
 			// Only the key's presence is checked; a key mapped to null passes.
-			if (!parameterMap.containsKey((object)parameter))
+			if (!parameterMap.containsKey(parameter))
 			{
 				java.lang.IllegalArgumentException cause = new java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("Unable to find required param [").append(parameter).append("]").toString());
 				// The cause is wrapped in SilentInstantiationException, which is what
@@ -157,17 +157,17 @@ namespace be.belvilio.draratro.technicalconnector.services.validation.impl
 			// here.
 			ProjectMessageValidatorImpl.contains(parameterMap, "schematronProject");
 
-			string text = parameterMap.get((object)"schematronProject").ToString();
+			string project = parameterMap.get("schematronProject").ToString();
 			// An unknown project name fails here with the same missing-param error as a missing
 			// map key.
-			ProjectMessageValidatorImpl.contains(ProjectMessageValidatorImpl.schematrons, text);
+			ProjectMessageValidatorImpl.contains(ProjectMessageValidatorImpl.schematrons, project);
 
-			this.schematron = (ProjectMessageValidatorImpl.Schematron)ProjectMessageValidatorImpl.schematrons.get((object)text);
+			this.schematron = (ProjectMessageValidatorImpl.Schematron)ProjectMessageValidatorImpl.schematrons.get(project);
 
 			ProjectMessageValidatorImpl.contains(parameterMap, "schematronValidator");
 			// The cast fails if the map holds something other than a SchematronValidator under
 			// this key.
-			this.validator = (SchematronValidator)parameterMap.get((object)"schematronValidator");
+			this.validator = (SchematronValidator)parameterMap.get("schematronValidator");
 		}
 
 		[LineNumberTable(123)]
