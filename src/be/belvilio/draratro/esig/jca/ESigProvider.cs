@@ -17,16 +17,14 @@ namespace be.belvilio.draratro.esig.jca
 		[LineNumberTable(71)]
 		private void registerRsaSignature(Map signatureAttributes, string algo)
 		{
-			ESigProvider esigProvider = this;
-			esigProvider.putService(new ESigProvider.ESignService(this, TYPE_SIGNATURE, algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
+			putService(new ESigProvider.ESignService(this, TYPE_SIGNATURE, algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
 		}
 
 		[Modifiers(Modifiers.Private | Modifiers.Synthetic)]
 		[LineNumberTable(75)]
 		private void registerEcdsaSignature(Map signatureAttributes, string algo)
 		{
-			ESigProvider esigProvider = this;
-			esigProvider.putService(new ESigProvider.ESignService(this, TYPE_SIGNATURE, algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
+			putService(new ESigProvider.ESignService(this, TYPE_SIGNATURE, algo, ClassLiteral<ESigSignatureSpi>.Value.getName(), signatureAttributes));
 		}
 
 		[LineNumberTable(new byte[]
