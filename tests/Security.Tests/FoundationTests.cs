@@ -2,6 +2,7 @@ using System.IO;
 using System.Runtime.Serialization;
 using be.belvilio.draratro.certra.protocol.v1;
 using be.draratro.technicalconnector.adapter;
+using be.draratro.technicalconnector.beid.domain;
 using EventType = be.belvilio.draratro.genericinsurability.core.v1.EventType;
 using GeneralSituationType = be.belvilio.draratro.genericinsurability.core.v1.GeneralSituationType;
 using javax.xml.bind;
@@ -66,6 +67,19 @@ namespace Security.Tests
             enumSerializer.WriteObject(stream, situation);
             stream.Position = 0;
             Assert.Same(EventType.CHANGE_DURING, ((GeneralSituationType)enumSerializer.ReadObject(stream)).getEvent());
+
+            Identity identity = new Identity();
+            identity.setName("Peeters");
+            identity.setGender(Gender.F);
+            identity.setDocumentType(DocumentType.KIDS_CARD);
+            DataContractSerializer identitySerializer = new DataContractSerializer(typeof(Identity), new[] { typeof(Gender), typeof(DocumentType) });
+            stream = new MemoryStream();
+            identitySerializer.WriteObject(stream, identity);
+            stream.Position = 0;
+            Identity identityCopy = (Identity)identitySerializer.ReadObject(stream);
+            Assert.Equal("Peeters", identityCopy.getName());
+            Assert.Same(Gender.F, identityCopy.getGender());
+            Assert.Same(DocumentType.KIDS_CARD, identityCopy.getDocumentType());
         }
 
         [Fact]

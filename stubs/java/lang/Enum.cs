@@ -1,5 +1,6 @@
 // Stand-in for the Java class library (java.lang.Enum): the base of converted Java enums, which
-// pass their constant name and ordinal to it and list their constants in a static values().
+// pass their constant name and ordinal to it and list their constants in a static values(), or,
+// where an enum class has no values(), hold them in its public static fields.
 // A deserialized constant resolves to its class's own constant by name, as in Java.
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -34,9 +35,12 @@ namespace java.lang
 				throw new NullPointerException("Name is null");
 			}
 			MethodInfo values = enumClass.Type.GetMethod("values", BindingFlags.Public | BindingFlags.Static, global::System.Type.EmptyTypes);
-			foreach (Enum e in (global::System.Array)values.Invoke(null, null))
+			global::System.Collections.IEnumerable constants = values != null
+				? (global::System.Array)values.Invoke(null, null)
+				: global::System.Linq.Enumerable.Select(enumClass.Type.GetFields(BindingFlags.Public | BindingFlags.Static), field => field.GetValue(null));
+			foreach (object constant in constants)
 			{
-				if (e.enumName == name)
+				if (constant is Enum e && e.enumName == name)
 				{
 					return e;
 				}
