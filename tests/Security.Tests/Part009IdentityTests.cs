@@ -71,6 +71,7 @@ namespace Security.Tests
             Assert.Same(keyStore, instantiator.instantiateKeyStore("scope", true));
             instantiator.flushCache();
             Assert.NotSame(cached, instantiator.instantiateBeIDInfo("scope", true));
+            Assert.NotSame(keyStore, instantiator.instantiateKeyStore("scope", true));
         }
 
         [Fact]

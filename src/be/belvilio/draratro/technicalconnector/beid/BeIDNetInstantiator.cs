@@ -15,11 +15,13 @@ namespace be.belvilio.draratro.technicalconnector.beid
         private readonly Dictionary<string, java.security.KeyStore> _cacheKeyStores = new Dictionary<string, java.security.KeyStore>();
 
         /// <summary>
-        /// Both caches are cleared together, so the next cached call rebuilds each value.
+        /// Both caches and the key store registry's key stores are cleared together, so the next
+        /// call rebuilds each value.
         /// </summary>
         public void flushCache() {
             _cacheBeIdInfos.Clear();
             _cacheKeyStores.Clear();
+            be.belvilio.draratro.esig.ESigKeyStoreRegistry.getInstance().flushCache();
         }
 
         /// <summary>
