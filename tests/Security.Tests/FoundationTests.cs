@@ -98,6 +98,7 @@ namespace Security.Tests
             DateTime instant = dateTime.unmarshal("2024-03-01T10:15:30.5-05:00");
             Assert.Equal(new DateTime(2024, 3, 1, 15, 15, 30, 500, DateTimeZone.UTC).getMillis(), instant.getMillis());
             Assert.Equal("2024-03-01T10:15:30.500-05:00", dateTime.marshal(instant));
+            Assert.Equal(new DateTime(2024, 3, 1, 9, 15, 30, 123, DateTimeZone.UTC).getMillis(), dateTime.unmarshal("2024-03-01T10:15:30.123456789+01:00").getMillis());
             Assert.Equal("2024-03-01T10:15:30.000Z", dateTime.marshal((object)dateTime.unmarshal((object)"2024-03-01T10:15:30Z")));
         }
 

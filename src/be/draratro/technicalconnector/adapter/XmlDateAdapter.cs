@@ -44,6 +44,8 @@ namespace be.draratro.technicalconnector.adapter
                 return null;
             }
             string text = value.Trim();
+            // Fraction digits past the seventh, which the formats cannot read, are below the milliseconds kept.
+            text = Regex.Replace(text, "(\\.[0-9]{7})[0-9]+", "$1");
             if (!System.DateTimeOffset.TryParseExact(text, formats, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out System.DateTimeOffset parsed))
             {
                 throw new IllegalArgumentException("Invalid format: \"" + value + "\"");
