@@ -46,15 +46,20 @@ namespace Security.Tests
         [Fact]
         public void BeanRoundTripsThroughDotNetSerialization()
         {
+            static T RoundTrip<T>(T value, params System.Type[] knownTypes)
+            {
+                DataContractSerializer serializer = new DataContractSerializer(typeof(T), knownTypes);
+                MemoryStream stream = new MemoryStream();
+                serializer.WriteObject(stream, value);
+                stream.Position = 0;
+                return (T)serializer.ReadObject(stream);
+            }
+
             ObjectFactory factory = new ObjectFactory();
             RevokeResponse bean = factory.createRevokeResponse();
             bean.setId("response-1");
             bean.getErrors().add(factory.createErrorType());
-            DataContractSerializer serializer = new DataContractSerializer(typeof(RevokeResponse), new[] { typeof(java.util.ArrayList), typeof(ErrorType) });
-            MemoryStream stream = new MemoryStream();
-            serializer.WriteObject(stream, bean);
-            stream.Position = 0;
-            RevokeResponse copy = (RevokeResponse)serializer.ReadObject(stream);
+            RevokeResponse copy = RoundTrip(bean, typeof(java.util.ArrayList), typeof(ErrorType));
             Assert.NotSame(bean, copy);
             Assert.Equal("response-1", copy.getId());
             Assert.Equal(1, copy.getErrors().size());
@@ -62,21 +67,13 @@ namespace Security.Tests
 
             GeneralSituationType situation = new GeneralSituationType();
             situation.setEvent(EventType.CHANGE_DURING);
-            DataContractSerializer enumSerializer = new DataContractSerializer(typeof(GeneralSituationType), new[] { typeof(EventType) });
-            stream = new MemoryStream();
-            enumSerializer.WriteObject(stream, situation);
-            stream.Position = 0;
-            Assert.Same(EventType.CHANGE_DURING, ((GeneralSituationType)enumSerializer.ReadObject(stream)).getEvent());
+            Assert.Same(EventType.CHANGE_DURING, RoundTrip(situation, typeof(EventType)).getEvent());
 
             Identity identity = new Identity();
             identity.setName("Peeters");
             identity.setGender(Gender.F);
             identity.setDocumentType(DocumentType.KIDS_CARD);
-            DataContractSerializer identitySerializer = new DataContractSerializer(typeof(Identity), new[] { typeof(Gender), typeof(DocumentType) });
-            stream = new MemoryStream();
-            identitySerializer.WriteObject(stream, identity);
-            stream.Position = 0;
-            Identity identityCopy = (Identity)identitySerializer.ReadObject(stream);
+            Identity identityCopy = RoundTrip(identity, typeof(Gender), typeof(DocumentType));
             Assert.Equal("Peeters", identityCopy.getName());
             Assert.Same(Gender.F, identityCopy.getGender());
             Assert.Same(DocumentType.KIDS_CARD, identityCopy.getDocumentType());
